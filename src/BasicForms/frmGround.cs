@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using Datalib.DatabaseSpecific;
+using PatientMan.Classes;
+using Datalib.GlobalDefs;
+using Datalib.Classes.Utils;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+
+namespace PatientMan.BasicForms
+{
+    ///<summary>
+    ///</summary>
+    public partial class frmGround : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using Datalib;
+using Datalib.EntityClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace PatientMan.Classes
+{
+    partial class clsProgress
+    {
+    }
+}
