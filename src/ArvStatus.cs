@@ -5,7 +5,6 @@ using Datalib.DatabaseSpecific;
 using Datalib.EntityClasses;
 using Datalib.HelperClasses;
 using Datalib.FactoryClasses;
-using Datalib.RelationClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Data.SqlClient;
 using System.Windows;

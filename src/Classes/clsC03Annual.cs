@@ -9,7 +9,6 @@ namespace PatientMan.Classes
     using Datalib.Linq;
     using Datalib.HelperClasses;
     using Datalib.FactoryClasses;
-    using Datalib.RelationClasses;
     using System.Windows.Forms;
     using SD.LLBLGen.Pro.ORMSupportClasses;
     /// <summary>
@@ -45,6 +44,7 @@ namespace PatientMan.Classes
         {
             //เริ่มยา
             EntityCollection<TblTreatmentInfoEntity> result = new EntityCollection<TblTreatmentInfoEntity>();
+            adapter.FetchEntityCollection(result, null);
             LinqMetaData meta = new LinqMetaData(adapter);
             int mon = 0;
             string txt="";
@@ -101,6 +101,7 @@ namespace PatientMan.Classes
         private void R3()
         {
             EntityCollection<TblPreClinicsInfoEntity> result = new EntityCollection<TblPreClinicsInfoEntity>();
+            adapter.FetchEntityCollection(result, null);
             LinqMetaData meta = new LinqMetaData(adapter);
             int mon = 0;
             string txt = "";

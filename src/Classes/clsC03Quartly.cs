@@ -484,9 +484,9 @@ namespace PatientMan.Classes
             // Column 8 on Rep holds first-line (Type 1) and column 9 holds second-line (Type 2).
             // The Tracking cells carry the matching ID lists.
             _Rep.Cells[14, 8].Value = num[0];
-            _Tracking.Cells[14, 9].Value = array[0];
+            _Tracking.Cells[14, 8].Value = array[0];
             _Rep.Cells[14, 9].Value = num[1];
-            _Tracking.Cells[14, 10].Value = array[1];
+            _Tracking.Cells[14, 9].Value = array[1];
             _Rep.Cells[16, 8].Value = num3[0];
             _Tracking.Cells[16, 8].Value = array3[0];
             _Rep.Cells[16, 9].Value = num3[1];

@@ -3,14 +3,10 @@ using System.Linq;
 using Datalib.HelperClasses;
 using Datalib.FactoryClasses;
 using Datalib.EntityClasses;
-using Datalib.DaoClasses;
-using Datalib.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Datalib.RelationClasses;
 using System.Data.SqlClient;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraSpreadsheet;
-using PatientMan.Forms;
 using Datalib.Linq;
 
 namespace PatientMan.Classes

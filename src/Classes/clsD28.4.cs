@@ -111,9 +111,9 @@ namespace PatientMan.Classes
                 PatientId = p.PatientId,
                 Sex = p.Sex,
                 Age = p.Age,
-                moveout = p.TreatmentEdate != null && p.TreatmentEdate < p.EndPointArv && p.ReasonId == "10" ? true : false,
-                dead = p.TreatmentEdate != null && p.TreatmentEdate < p.EndPointArv && p.ReasonId == "09" ? true : false,
-                lost = p.TreatmentEdate != null && p.TreatmentEdate < p.EndPointArv && p.ReasonId == "1" ? true : false
+                moveout = p.TreatmentEdate != null && p.TreatmentEdate < p.EndPointArv && p.ReasonId == "09" ? true : false,
+                dead = p.TreatmentEdate != null && p.TreatmentEdate < p.EndPointArv && p.ReasonId == "11" ? true : false,
+                lost = p.TreatmentEdate != null && p.TreatmentEdate < p.EndPointArv && p.ReasonId == "10" ? true : false
             }).ToList();
 
             // list3 already has one row per patient, so no further grouping is needed here.
@@ -194,7 +194,7 @@ namespace PatientMan.Classes
             /*Đợt F*/
             arrCount = new int[4];
             arrPatientId = new string[4] { "", "", "", "" };
-            // Row 40 holds patients whose latest episode ended with ReasonId "09" before their end
+            // Row 40 holds patients whose latest episode ended with ReasonId "11" before their end
             // point.
             listA = list3.Where(q => q.dead == true)
                 .Select(q => new { PatientId = q.PatientId, Sex = q.Sex, Age = q.Age }).ToList();
@@ -219,7 +219,7 @@ namespace PatientMan.Classes
             /*Đợt G*/
             arrCount = new int[4];
             arrPatientId = new string[4] { "", "", "", "" };
-            // Row 41 holds patients whose latest episode ended with ReasonId "1" before their end
+            // Row 41 holds patients whose latest episode ended with ReasonId "10" before their end
             // point.
             listA = list3.Where(q => q.lost == true)
                 .Select(q => new { PatientId = q.PatientId, Sex = q.Sex, Age = q.Age }).ToList();

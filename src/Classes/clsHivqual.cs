@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.Spreadsheet;
 using Datalib.HelperClasses;
 using Datalib.DatabaseSpecific;
@@ -582,7 +581,7 @@ namespace PatientMan.Classes
             double q2 = d == 0 ? 0 : (double)n / d;
             _Hivqual.Cells[row + 10, col].Value = q2;
             _Hivqual.Cells[row + 10, col + 1].Value = d;
-            _Tracking.Cells[row + 10, col + 2].Value = pDenominator;
+            _Tracking.Cells[row + 10, col + 1].Value = pDenominator;
             _Tracking.Cells[row + 10, col].Value = pNumberator;
         }
 

@@ -25,9 +25,7 @@ namespace PatientMan.Classes
             foreach (var patient in patients)
             {
                 var lst = meta.TblExaminationInfo.Where(m => m.PatientId == patient).OrderBy(m => m.ExamDate).ToList();
-                // The loop stops before the last examination, so a patient's latest visit is never
-                // updated and a patient with a single visit gets no change.
-                for (int i = 0; i < lst.Count() - 1;i++ )
+                for (int i = 0; i < lst.Count();i++ )
                 {
                     // thực hiện cập nhật thông tin đến lần khám lập tức
                     short diff = (i == 0 ? (short)0 :(short)(Convert.ToDateTime(lst[i].ExamDate) - Convert.ToDateTime(lst[i -1].ReExamDate)).TotalDays);

@@ -27,7 +27,7 @@ namespace PatientMan.Classes
                 // Age has more than one row, that patient is counted once per matching row.
                 var cofm = from p in male
                            join q in meta.TblAgeGroup
-                               on p.Age equals q.Age
+                               on p.Age equals q.Age.Value
                            select new { p.PatientId, Grp = q.Grp1 };
                 var maleList = cofm.ToList();
 
@@ -65,7 +65,7 @@ namespace PatientMan.Classes
                 var male = patient2.ToList().Where(p => p.Sex == 2);
                 var cofm = from p in male
                            join q in meta.TblAgeGroup
-                               on p.Age equals q.Age
+                               on p.Age equals q.Age.Value
                            select new { p.PatientId, Grp = q.Grp1 };
                 var maleList = cofm.ToList();
                 data[1,0] = maleList.Where(p => p.Grp.ToLower() == "<1").Count();

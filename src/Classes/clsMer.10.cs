@@ -17,6 +17,7 @@ namespace PatientMan.Classes
             string[] thash = new string[8];
             string[] thash2 = new string[8];
             EntityCollection<Datalib.EntityClasses.TblExaminationInfoEntity> minorList = new EntityCollection<Datalib.EntityClasses.TblExaminationInfoEntity>();
+            adapter.FetchEntityCollection(minorList, null);
             // Each patient counts once, by the earliest visit in the range with a nonzero
             // ClinicStage. The patient is kept only if that first visit has TbScreen == 1, so a
             // screening at a later visit is not counted.

@@ -4,7 +4,6 @@ using System.Linq;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraSpreadsheet;
 using PatientMan.Classes;
-using Datalib.DatasetSpecific;
 using Datalib.EntityClasses;
 using Datalib.Linq;
 using Datalib.HelperClasses;
@@ -12,9 +11,6 @@ using Datalib.FactoryClasses;
 using Datalib.DatabaseSpecific;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using SD.LLBLGen.Pro.LinqSupportClasses;
-using SD.LLBLGen.Pro.QuerySpec.PredicateExpressionApi;
-using SD.LLBLGen.Pro.QuerySpec.Adapter;
-using SD.LLBLGen.Pro.QuerySpec;
 
 namespace PatientMan.Classes {
     public partial class clsMer {

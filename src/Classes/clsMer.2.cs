@@ -1,12 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraSpreadsheet;
-using Datalib.Entity;
-using Datalib.Entity.CollectionClasses;
-using Datalib.Target.DAO;
-using DevExpress.XtraSpreadsheet.Commands;
-using Datalib.Target.DAO.DataQuery;
-using Datalib.Pri.DAO; 
 
 namespace PatientMan.Classes
 {

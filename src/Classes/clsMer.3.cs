@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Datalib;
-using Datalib.CollectionClasses;
 using Datalib.EntityClasses;
 using Datalib.HelperClasses;
 
@@ -15,9 +14,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraExport;
-using DevExpress.Data.Filtering;
 
 namespace PatientMan.Classes
 {

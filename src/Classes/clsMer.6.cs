@@ -37,10 +37,10 @@ namespace PatientMan.Classes
             // passes the date filter, so .Value is not reached.
             var x = l.Join(data.Where(p => p.DateofArv >= BeginDate.AddMonths(-12) && p.DateofArv <= EndDate.AddMonths(-12)), a => a.PatientId, p => p.PatientId, (a, p) => new { p.PatientId, p.Sex, EndPointArv = p.DateofArv.Value.AddMonths(12), Age = p.DateofArv.Value.AddMonths(12).Year - p.BirthYear, a.TreatmentSdate, a.TreatmentEdate, a.ReasonId }).Where(p => p.TreatmentSdate <= p.EndPointArv).ToList();
             // Only each patient's latest treatment row that starts on or before the twelve-month
-            // point decides the outcome. An exit with reason "10", "09" or "1" counts only when
+            // point decides the outcome. An exit with reason "09", "11" or "10" counts only when
             // its end date is before that point. A null end date makes every flag false, so the
             // patient stays in.
-            var dd = x.GroupBy(p => p.PatientId).Select(p => p.OrderBy(g => g.TreatmentSdate).Last()).Select(p => new { p.PatientId, p.Sex, Age = p.Age, moveout = p.TreatmentEdate < p.EndPointArv && p.ReasonId == "10" ? true : false, dead = p.TreatmentEdate < p.EndPointArv && p.ReasonId == "09" ? true : false, lost = p.TreatmentEdate < p.EndPointArv && p.ReasonId == "1" ? true : false }).Where(p => p.moveout == false && p.dead == false && p.lost == false).ToList();
+            var dd = x.GroupBy(p => p.PatientId).Select(p => p.OrderBy(g => g.TreatmentSdate).Last()).Select(p => new { p.PatientId, p.Sex, Age = p.Age, moveout = p.TreatmentEdate < p.EndPointArv && p.ReasonId == "09" ? true : false, dead = p.TreatmentEdate < p.EndPointArv && p.ReasonId == "11" ? true : false, lost = p.TreatmentEdate < p.EndPointArv && p.ReasonId == "10" ? true : false }).Where(p => p.moveout == false && p.dead == false && p.lost == false).ToList();
             // Only sex codes 1 and 2 are reported. Any other value appears in no row.
             var bb = dd.Where(p => p.Sex == 1).ToList();
             // Inner join, so a patient whose age has no row in TblAgeGroup is dropped from every

@@ -8,8 +8,6 @@ using Datalib.FactoryClasses;
 using Datalib.EntityClasses;
 using Datalib.DatabaseSpecific;
 using Datalib.Linq;
-using PatientMan.DAL;
-using PatientMan.Properties;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 
@@ -43,8 +41,8 @@ namespace PatientMan.Classes {
 
             // Each patient's latest treatment row up to the twelve-month point decides their
             // status. A patient is dropped only if that row ended before the point with reason
-            // "10". A null end date counts as still on treatment.
-            var q6602 = p6602.GroupBy(p => p.PatientId).Select(g => g.OrderBy(p => p.TreatmentSdate).Last()).Select(p => new { p.PatientId, p.Sex, p.Age, moveout = p.TreatmentEdate == null ? false : p.TreatmentEdate < p.EndPointArv && p.ReasonId == "10", reason09 = p.TreatmentEdate == null ? false : p.TreatmentEdate < p.EndPointArv && p.ReasonId == "09", reason1 = p.TreatmentEdate == null ? false : p.TreatmentEdate < p.EndPointArv && p.ReasonId == "1" }).Where(a => !a.moveout).ToList();
+            // "09". A null end date counts as still on treatment.
+            var q6602 = p6602.GroupBy(p => p.PatientId).Select(g => g.OrderBy(p => p.TreatmentSdate).Last()).Select(p => new { p.PatientId, p.Sex, p.Age, moveout = p.TreatmentEdate == null ? false : p.TreatmentEdate < p.EndPointArv && p.ReasonId == "09", reason09 = p.TreatmentEdate == null ? false : p.TreatmentEdate < p.EndPointArv && p.ReasonId == "09", reason1 = p.TreatmentEdate == null ? false : p.TreatmentEdate < p.EndPointArv && p.ReasonId == "1" }).Where(a => !a.moveout).ToList();
 
             var male = q6602.Where(p => p.Sex == 1).ToList();
             // This is an inner join on exact age, so an age that has no row in TblAgeGroup is

@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using Datalib.TypedLists;
-using Datalib.DatasetSpecific;
-using Datalib.Classes;
 using System.Windows.Forms;
 using Datalib.EntityClasses;
 using Datalib.HelperClasses;
@@ -12,7 +9,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Data.SqlTypes;
 using DevExpress.Spreadsheet;
-using PatientMan.Properties;
 using PatientMan.Classes;
 
 

@@ -3,18 +3,15 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraGrid.Columns;
 using Datalib;
-using DatalibDBSpecific;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using SD.LLBLGen.Pro.LinqSupportClasses;
 
-using RecordsetHelper;
 
 using Datalib.EntityClasses;
 using DevExpress.Spreadsheet;
 
 
 using PatientMan.Classes;
-using PatientMan.Restx;
 
 namespace PatientMan.Classes
 {

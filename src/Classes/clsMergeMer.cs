@@ -10,7 +10,6 @@ using Datalib.HelperClasses;
 using Datalib.FactoryClasses;
 using Datalib.Linq;
 using System.Diagnostics.CodeAnalysis;
-using FFilter = Datalib.HelperClasses.RelationPredicateBucket;
 using SDExpr = SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate;
 
 namespace PatientMan.Classes
@@ -32,16 +31,16 @@ namespace PatientMan.Classes
             adapter.FetchEntityCollection(allPatients, null);
             // Bands match only the exact strings listed, so a Grp1 spelled any other way is joined
             // but never counted.
-            var clinicStage = (from p in meta.TblExaminationInfo where p.ExamDate >= BeginDate && p.ExamDate <= EndDate && p.ClinicStage != "-" select p.PatientId).ToList();
+            var clinicStage = (from p in meta.TblExaminationInfo where p.ExamDate >= BeginDate && p.ExamDate <= EndDate && p.ClinicStage != 0 select p.PatientId).ToList();
             //拿到名单
             var Tests = (from p in meta.TblPreClinicsInfo where p.TestDate >= BeginDate && p.TestDate <= EndDate && (p.Testid == "01" || p.Testid == "02") select p.PatientId).ToList();
          
-            // Patients count when their last visit or treatment date falls in the period, and only
-            // with Treatment "6". Union removes repeats only by entity reference. GroupBy on
-            // PatientId then keeps the first row, so a patient is counted at most once per sex
-            // even when both dates match.
-            var c1 = (from p in allPatients.Where(p => p.LastVisitDate >= BeginDate && p.LastVisitDate <= EndDate).Union(allPatients.Where(p => p.TreatDate >= BeginDate && p.TreatDate <= EndDate)) where p.Treatment == "6" select new { p.PatientId, p.Sex, age = EndDate.Year - p.BirthYear }).ToList().GroupBy(p => p.PatientId).Select(g => g.First()).ToList();
-            var tmpRes = c1.Where(p => p.Sex == "1").ToList();
+            // Patients count when they had an exam with a clinic stage, or a test "01" or "02", in
+            // the period. Union removes repeats only by entity reference. GroupBy on PatientId then
+            // keeps the first row, so a patient is counted at most once per sex even when both
+            // lists match.
+            var c1 = (from p in allPatients.Where(p => clinicStage.Contains(p.PatientId)).Union(allPatients.Where(p => Tests.Contains(p.PatientId))) select new { p.PatientId, p.Sex, age = EndDate.Year - p.BirthYear }).ToList().GroupBy(p => p.PatientId).Select(g => g.First()).ToList();
+            var tmpRes = c1.Where(p => p.Sex == 1).ToList();
             // An inner join, so a patient whose age has no row in TblAgeGroup drops out of every
             // band and out of the totals. A null Age in that table would throw on .Value.
             var result = (from p in tmpRes join q in meta.TblAgeGroup on p.age equals q.Age.Value select new { p.PatientId, q.Grp1 }).ToList();
@@ -64,10 +63,10 @@ namespace PatientMan.Classes
             part1ID[6] = String.Join(",", (from p in result where p.Grp1 == "25-49" select p.PatientId).ToArray());//Males ID
             part1[7] = (from p in result where p.Grp1 == "50+" select p.PatientId).Count();//Males in this group
             part1ID[7] = String.Join(",", (from p in result where p.Grp1 == "50+" select p.PatientId).ToArray());//Males ID
-            // Same selection as c1. Only the sex filter below differs, with "2" for females
-            // against "1" for males.
-            var d1 = (from p in allPatients.Where(p => p.LastVisitDate >= BeginDate && p.LastVisitDate <= EndDate).Union(allPatients.Where(p => p.TreatDate >= BeginDate && p.TreatDate <= EndDate)) where p.Treatment == "6" select new { p.PatientId, p.Sex, age = EndDate.Year - p.BirthYear }).ToList().GroupBy(p => p.PatientId).Select(g => g.First()).ToList();
-            var tmpRes1 = d1.Where(p => p.Sex == "2").ToList();
+            // Same selection as c1. Only the sex filter below differs, with 2 for females against
+            // 1 for males.
+            var d1 = (from p in allPatients.Where(p => clinicStage.Contains(p.PatientId)).Union(allPatients.Where(p => Tests.Contains(p.PatientId))) select new { p.PatientId, p.Sex, age = EndDate.Year - p.BirthYear }).ToList().GroupBy(p => p.PatientId).Select(g => g.First()).ToList();
+            var tmpRes1 = d1.Where(p => p.Sex == 2).ToList();
             var result1 = (from p in tmpRes1 join q in meta.TblAgeGroup on p.age equals q.Age.Value select new { p.PatientId, q.Grp1 }).ToList();
 
             part2[0] = (from p in result1 where p.Grp1 == "<1" select p.PatientId).Count();//Females in this group

@@ -1,7 +1,6 @@
 using Datalib.DatabaseSpecific;
 using Datalib.EntityClasses;
 using Datalib.Linq;
-using DataSpreadSheetCell.Notification;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraSpreadsheet;
 using System;

@@ -1,10 +1,8 @@
 using System;
-using PatientMan.Properties;
 using Datalib.FactoryClasses;
 using Datalib.EntityClasses;
 using Datalib.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using Datalib.CollectionClasses;
 
 namespace PatientMan.Classes
 {

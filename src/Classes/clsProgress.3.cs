@@ -48,18 +48,16 @@ namespace PatientMan.Classes
             ((Range)_Progress.Cells[11, 7]).Value = list[1];
 
 
-            // A treatment is current if it started on or before EndDate and either has no end date
-            // or ends after it, so BeginDate plays no part here. Grouping by PatientId lists a
-            // patient once, however many treatment rows they have. The second cell is always given
-            // an empty string.
+            // The patient of each exam counted in the first cell, once per exam. The second cell is
+            // always given an empty string.
             string[] list2 = new string[2] { 
                 String.Join( 
                 ",",
-                (from m in metadata.TblTreatmentInfo
-                 where m.TreatmentSdate <= EndDate
-                 where m.TreatmentEdate == null || m.TreatmentEdate > EndDate
-                 group m by m.PatientId into g
-                 select g.Key).ToArray()
+                (from m in metadata.TblExaminationInfo
+                 where m.ExamDate >= BeginDate
+                 where m.ExamDate <= EndDate
+                 where m.NoSelfExam != 1
+                 select m.PatientId).ToArray()
                  ),
 
                 ""

@@ -2,16 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Datalib.ClassHelper;
 using Datalib.EntityClasses;
 using DevExpress.XtraEditors;
 using Datalib.FactoryClasses;
 using DevExpress.XtraEditors.Controls;
-using Datalib.ClassHelpers;
 using Datalib.HelperClasses;
-using DevExpress.XtraRichEdit.Model;
-using DevExpress.XtraSpreadsheet.Commands;
-using SearchClaim;
 
 namespace PatientMan.Classes
 {

@@ -7,7 +7,6 @@ using System.Data;
 
 using Datalib.HelperClasses;
 using Datalib.FactoryClasses;
-using Datalib.DaoClasses;
 using Datalib.EntityClasses;
 using Datalib.Linq;
 
@@ -789,6 +788,19 @@ namespace PatientMan.Classes
                                         select m.PatientId).ToArray());
 
             first = 39;
+            _Progress.Cells[first, 3].Value = ab12[0];
+            _Progress.Cells[first, 4].Value = ab12[1];
+            _Progress.Cells[first, 5].Value = ab12[2];
+            _Progress.Cells[first, 7].Value = ab12[3];
+            _Progress.Cells[first, 8].Value = ab12[4];
+            _Progress.Cells[first, 9].Value = ab12[5];
+
+            _Tracking.Cells[first, 3].Value = cd12[0];
+            _Tracking.Cells[first, 4].Value = cd12[1];
+            _Tracking.Cells[first, 5].Value = cd12[2];
+            _Tracking.Cells[first, 7].Value = cd12[3];
+            _Tracking.Cells[first, 8].Value = cd12[4];
+            _Tracking.Cells[first, 9].Value = cd12[5];
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using PatientMan.Database;
 using DevExpress.Spreadsheet;
 using PatientMan;
 using Datalib.Linq;

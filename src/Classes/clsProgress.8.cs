@@ -6,5 +6,7 @@ namespace PatientMan.Classes
 {
     partial class clsProgress
     {
+        void V1C() { GetExamInfo(); WorkSheetGog(); }
+        void V3C() { InitialData(); }
     }
 }
