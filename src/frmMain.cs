@@ -1,16 +1,24 @@
 using System;
 using System.Windows.Forms;
+using PatientMan.Forms;
 
 namespace PatientMan
 {
     /// <summary>
     /// The main window: one menu item for each screen that no other screen opens.
     /// </summary>
-    public partial class frmMain : Form
+    public partial class frmMain : DevExpress.XtraEditors.XtraForm
     {
         public frmMain()
         {
             InitializeComponent();
+        }
+
+        private void barPatientLists_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            var frm = new frmPatientLists();
+            frm.LoadData();
+            frm.Show();
         }
     }
 }

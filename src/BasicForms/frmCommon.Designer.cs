@@ -1,5 +1,3 @@
-using Datalib.GlobalDefs;
-using Datalib.Classes.Utils;
 using PatientMan.Classes;
 
 namespace PatientMan.BasicForms

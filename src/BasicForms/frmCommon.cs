@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Datalib.DatabaseSpecific;
 using PatientMan.Classes;
-using Datalib.GlobalDefs;
-using Datalib.Classes.Utils;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 

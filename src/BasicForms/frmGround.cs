@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using Datalib.DatabaseSpecific;
 using PatientMan.Classes;
-using Datalib.GlobalDefs;
-using Datalib.Classes.Utils;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 

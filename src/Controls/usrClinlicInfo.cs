@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using Datalib.EntityClasses;
 using Datalib.HelperClasses;
-using Datalib.TypedListClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using DevExpress.XtraEditors;
 using PatientMan.usrControls;

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using Datalib.EntityClasses;
 using Datalib.HelperClasses;
 using Datalib.FactoryClasses;
-using Datalib.RelationClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Resources;

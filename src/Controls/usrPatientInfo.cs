@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Datalib.EntityClasses;
-using PatientMan.Common;
-using Datalib.CollectionClasses;
 using SD.LLBLGen.Pro.LinqSupportClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using Datalib.HelperClasses;

@@ -14,6 +14,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using Datalib.Linq;
 using SD.LLBLGen.Pro.LinqSupportClasses;
+using BasicObjects;
 
 namespace PatientMan.Forms
 {

@@ -576,9 +576,9 @@ namespace PatientMan.Forms
             this._province.Columns.AddRange(new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("_province.Columns"), resources.GetString("_province.Columns1"), ((int)(resources.GetObject("_province.Columns2"))), ((global::DevExpress.Utils.FormatType)(resources.GetObject("_province.Columns3"))), resources.GetString("_province.Columns4"), ((bool)(resources.GetObject("_province.Columns5"))), ((global::DevExpress.Utils.HorzAlignment)(resources.GetObject("_province.Columns6")))),
             new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("_province.Columns7"), resources.GetString("_province.Columns8"))});
-            this._province.DisplayMember = "Provincename";
+            this._province.DisplayMember = "display";
             this._province.Name = "_province";
-            this._province.ValueMember = "Provinceid";
+            this._province.ValueMember = "value";
             // 
             // _AgencyType
             // 
@@ -588,9 +588,9 @@ namespace PatientMan.Forms
             this._AgencyType.Columns.AddRange(new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("_AgencyType.Columns"), resources.GetString("_AgencyType.Columns1"), ((int)(resources.GetObject("_AgencyType.Columns2"))), ((global::DevExpress.Utils.FormatType)(resources.GetObject("_AgencyType.Columns3"))), resources.GetString("_AgencyType.Columns4"), ((bool)(resources.GetObject("_AgencyType.Columns5"))), ((global::DevExpress.Utils.HorzAlignment)(resources.GetObject("_AgencyType.Columns6")))),
             new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("_AgencyType.Columns7"), ((int)(resources.GetObject("_AgencyType.Columns8"))), resources.GetString("_AgencyType.Columns9"))});
-            this._AgencyType.DisplayMember = "AgencyTypeName";
+            this._AgencyType.DisplayMember = "display";
             this._AgencyType.Name = "_AgencyType";
-            this._AgencyType.ValueMember = "AgencyTypeId";
+            this._AgencyType.ValueMember = "value";
             // 
             // _TreatmentFollow
             // 
@@ -636,9 +636,9 @@ namespace PatientMan.Forms
             this._test.Columns.AddRange(new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("_test.Columns"), resources.GetString("_test.Columns1"), ((int)(resources.GetObject("_test.Columns2"))), ((global::DevExpress.Utils.FormatType)(resources.GetObject("_test.Columns3"))), resources.GetString("_test.Columns4"), ((bool)(resources.GetObject("_test.Columns5"))), ((global::DevExpress.Utils.HorzAlignment)(resources.GetObject("_test.Columns6")))),
             new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("_test.Columns7"), ((int)(resources.GetObject("_test.Columns8"))), resources.GetString("_test.Columns9"))});
-            this._test.DisplayMember = "TestName";
+            this._test.DisplayMember = "display";
             this._test.Name = "_test";
-            this._test.ValueMember = "Testid";
+            this._test.ValueMember = "value";
             // 
             // _regimen
             // 
@@ -648,9 +648,9 @@ namespace PatientMan.Forms
             this._regimen.Columns.AddRange(new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("_regimen.Columns"), resources.GetString("_regimen.Columns1"), ((int)(resources.GetObject("_regimen.Columns2"))), ((global::DevExpress.Utils.FormatType)(resources.GetObject("_regimen.Columns3"))), resources.GetString("_regimen.Columns4"), ((bool)(resources.GetObject("_regimen.Columns5"))), ((global::DevExpress.Utils.HorzAlignment)(resources.GetObject("_regimen.Columns6")))),
             new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("_regimen.Columns7"), ((int)(resources.GetObject("_regimen.Columns8"))), resources.GetString("_regimen.Columns9"))});
-            this._regimen.DisplayMember = "RegimenName";
+            this._regimen.DisplayMember = "display";
             this._regimen.Name = "_regimen";
-            this._regimen.ValueMember = "Regimenid";
+            this._regimen.ValueMember = "value";
             // 
             // _treatment
             // 
@@ -660,9 +660,9 @@ namespace PatientMan.Forms
             this._treatment.Columns.AddRange(new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("_treatment.Columns"), resources.GetString("_treatment.Columns1"), ((int)(resources.GetObject("_treatment.Columns2"))), ((global::DevExpress.Utils.FormatType)(resources.GetObject("_treatment.Columns3"))), resources.GetString("_treatment.Columns4"), ((bool)(resources.GetObject("_treatment.Columns5"))), ((global::DevExpress.Utils.HorzAlignment)(resources.GetObject("_treatment.Columns6")))),
             new global::DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("_treatment.Columns7"), ((int)(resources.GetObject("_treatment.Columns8"))), resources.GetString("_treatment.Columns9"))});
-            this._treatment.DisplayMember = "TreatmentDes";
+            this._treatment.DisplayMember = "display";
             this._treatment.Name = "_treatment";
-            this._treatment.ValueMember = "TreatmentId";
+            this._treatment.ValueMember = "value";
             // 
             // _QualityResult
             // 

@@ -13,8 +13,6 @@ using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 using BasicObjects;
 using DevExpress.Utils;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using Datalib.EntityClasses;
 using PatientMan.BasicForms;
 

@@ -30,7 +30,7 @@ namespace PatientMan.Forms
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPatientLists));
-            this.grdClients = new PatientMan.BasicForms.hsphgrid();
+            this.grdClients = new PatientMan.hsphgrid();
             this.persistentRepository = new DevExpress.XtraEditors.Repository.PersistentRepository(this.components);
             this.Sex = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
             this.Provinces = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
@@ -444,7 +444,7 @@ namespace PatientMan.Forms
  
         #endregion
 
-        private BasicForms.hsphgrid grdClients;
+        private hsphgrid grdClients;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView;
         private DevExpress.XtraGrid.Columns.GridColumn colBirthYear;
         private DevExpress.XtraGrid.Columns.GridColumn colPatientId;

@@ -7,7 +7,7 @@ namespace PatientMan.Forms
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-		public PatientMan.BasicForms.hsphgrid grdTest;
+		public PatientMan.hsphgrid grdTest;
 		private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
      
         /// <summary>
@@ -31,7 +31,7 @@ namespace PatientMan.Forms
         /// </summary>
         private void InitializeComponent()
         {
-            this.grdTest = new PatientMan.BasicForms.hsphgrid();
+            this.grdTest = new PatientMan.hsphgrid();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             ((System.ComponentModel.ISupportInitialize)(this.grdTest)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();

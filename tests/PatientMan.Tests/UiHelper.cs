@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace PatientMan.Tests
@@ -31,6 +32,50 @@ namespace PatientMan.Tests
             try { action(); }
             finally { Application.Idle -= idle; }
             return seen;
+        }
+
+        /// <summary>Clicks a bar item through the tool strip button that shows it.</summary>
+        public static void Click(DevExpress.XtraBars.BarItem item)
+        {
+            item.GetType().GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, null);
+        }
+
+        /// <summary>Focuses a row of a grid's main view and double-clicks it.</summary>
+        public static void DoubleClickRow(DevExpress.XtraGrid.GridControl grid, int row)
+        {
+            grid.MainView.FocusedRowHandle = row;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Descendants(grid).OfType<DataGridView>().First(), new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>A private field of a form or control, as its Designer named it.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control d in Descendants(child)) yield return d;
+            }
+        }
+
+        /// <summary>The value a grid view holds in a row for a field.</summary>
+        public static object Cell(DevExpress.XtraGrid.Views.Base.BaseView view, int row, string field)
+        {
+            return view.GetRowCellValue(row, view.Columns.First(c => c.FieldName == field));
+        }
+
+        public static T OpenForm<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault();
         }
     }
 }

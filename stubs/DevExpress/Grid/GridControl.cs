@@ -206,7 +206,7 @@ namespace DevExpress.XtraGrid
         public void AddRange(GridSummaryItem[] items) { foreach (GridSummaryItem i in items) Add(i); }
     }
 
-    // Navigator settings: kept, no navigator is drawn.
+    // Navigator look settings: kept, not drawn; Append and Remove Visible choose the record buttons shown.
     public class GridControlNavigator
     {
         public string AccessibleDescription { get; set; }
@@ -376,10 +376,10 @@ namespace DevExpress.XtraGrid
             if (detail == null || node != null && node != detailLevel)
             {
                 if (detail != null) { Controls.Remove(detail); detail.Dispose(); }
+                else Controls.Add(new Splitter { Dock = DockStyle.Bottom });
                 detailLevel = node;
                 BaseView template = node.LevelTemplate ?? new Views.Grid.GridView { GridControl = owner };
                 detail = new GridPane(owner, template, node) { Dock = DockStyle.Bottom, Height = Math.Max(Height / 2, 120) };
-                Controls.Add(new Splitter { Dock = DockStyle.Bottom });
                 Controls.Add(detail);
                 Grid.BringToFront();
             }

@@ -1,5 +1,7 @@
-// Stand-in for DevExpress.XtraSpreadsheet.SpreadsheetControl: loads and saves .xls workbooks (NPOI), shows the active sheet in a grid and exports it to PDF (PDFsharp).
+// Stand-in for DevExpress.XtraSpreadsheet.SpreadsheetControl: loads and saves .xls workbooks (NPOI), shows the active sheet in a grid, prints it and exports it to PDF (PDFsharp).
 using System;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.Spreadsheet;
@@ -21,12 +23,12 @@ namespace DevExpress.XtraSpreadsheet
             grid.CellValueNeeded += (s, e) => e.Value = ActiveWorksheet.Cells[e.RowIndex, e.ColumnIndex].Value.ToString();
             grid.Click += (s, e) => OnClick(e);
             grid.DoubleClick += (s, e) => OnDoubleClick(e);
-            HSSFWorkbook book = new HSSFWorkbook();
-            book.CreateSheet("Sheet1");
-            Open(book);
+            NewDocument();
         }
 
         public Workbook Document { get; private set; }
+        public SpreadsheetControlOptions Options { get; } = new SpreadsheetControlOptions();
+        public object MenuManager { get; set; }
 
         public Worksheet ActiveWorksheet { get { return new Worksheet(Document, ActiveSheet); } }
 
@@ -55,26 +57,96 @@ namespace DevExpress.XtraSpreadsheet
             if (GlobalFontSettings.FontResolver == null) GlobalFontSettings.FontResolver = new DejaVuFontResolver();
             XFont font = new XFont("DejaVu Sans", 8);
             PdfDocument pdf = new PdfDocument();
-            XGraphics page = null;
-            double y = 0;
-            for (int r = 0; r <= ActiveSheet.LastRowNum; r++)
+            for (int row = 0; row <= ActiveSheet.LastRowNum;)
             {
-                if (page == null || y > page.PageSize.Height - 30)
-                {
-                    page?.Dispose();
-                    page = XGraphics.FromPdfPage(pdf.AddPage());
-                    y = 30;
-                }
+                PdfPage page = pdf.AddPage();
+                page.Orientation = ActiveSheet.PrintSetup.Landscape ? PdfSharp.PageOrientation.Landscape : PdfSharp.PageOrientation.Portrait;
+                using (XGraphics g = XGraphics.FromPdfPage(page))
+                    row = DrawPage(row, page.Height.Point, (text, x, y) => g.DrawString(text, font, XBrushes.Black, x, y));
+            }
+            pdf.Save(fileName);
+        }
+
+        /// <summary>Runs a command of the spreadsheet bar items on this control.</summary>
+        internal void Execute(string command)
+        {
+            switch (command)
+            {
+                case "FileNew": NewDocument(); break;
+                case "FileOpen":
+                    using (OpenFileDialog open = new OpenFileDialog { Filter = "Excel 97-2003 (*.xls)|*.xls" })
+                        if (open.ShowDialog() == DialogResult.OK) LoadDocument(open.FileName);
+                    break;
+                case "FileSave":
+                case "FileSaveAs":
+                    using (SaveFileDialog save = new SaveFileDialog { Filter = "Excel 97-2003 (*.xls)|*.xls" })
+                        if (save.ShowDialog() == DialogResult.OK) SaveDocument(save.FileName, DocumentFormat.Xls);
+                    break;
+                case "FileQuickPrint": Print().Print(); break;
+                case "FilePrint":
+                    using (PrintDialog print = new PrintDialog { Document = Print() })
+                        if (print.ShowDialog() == DialogResult.OK) print.Document.Print();
+                    break;
+                case "FilePrintPreview":
+                    using (PrintPreviewDialog preview = new PrintPreviewDialog { Document = Print() }) preview.ShowDialog();
+                    break;
+                case "PageSetupOrientationPortrait": ActiveSheet.PrintSetup.Landscape = false; break;
+                case "PageSetupOrientationLandscape": ActiveSheet.PrintSetup.Landscape = true; break;
+                case "PageSetupMarginsNormal": Margins(0.75, 0.7); break;
+                case "PageSetupMarginsNarrow": Margins(0.75, 0.25); break;
+                case "PageSetupMarginsWide": Margins(1, 1); break;
+                case "ViewShowGridlines": grid.CellBorderStyle = grid.CellBorderStyle == DataGridViewCellBorderStyle.None ? DataGridViewCellBorderStyle.Single : DataGridViewCellBorderStyle.None; break;
+                case "ViewShowHeadings": grid.ColumnHeadersVisible = grid.RowHeadersVisible = !grid.ColumnHeadersVisible; break;
+                case "ViewZoomIn": grid.Font = new Font(grid.Font.FontFamily, grid.Font.Size * 1.1f); break;
+                case "ViewZoomOut": grid.Font = new Font(grid.Font.FontFamily, grid.Font.Size / 1.1f); break;
+                case "ViewZoom100Percent": grid.Font = Font; break;
+            }
+        }
+
+        void Margins(double topBottom, double leftRight)
+        {
+            ActiveSheet.SetMargin(MarginType.TopMargin, topBottom);
+            ActiveSheet.SetMargin(MarginType.BottomMargin, topBottom);
+            ActiveSheet.SetMargin(MarginType.LeftMargin, leftRight);
+            ActiveSheet.SetMargin(MarginType.RightMargin, leftRight);
+        }
+
+        PrintDocument Print()
+        {
+            PrintDocument document = new PrintDocument();
+            document.DefaultPageSettings.Landscape = ActiveSheet.PrintSetup.Landscape;
+            int row = 0;
+            document.BeginPrint += (s, e) => row = 0;
+            document.PrintPage += (s, e) =>
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                using (Font font = new Font("DejaVu Sans", 8))
+                    row = DrawPage(row, e.PageBounds.Height * 0.72, (text, x, y) => e.Graphics.DrawString(text, font, Brushes.Black, (float)x, (float)y));
+                e.HasMorePages = row <= ActiveSheet.LastRowNum;
+            };
+            return document;
+        }
+
+        /// <summary>Draws the active sheet's rows from row on, in points, while they fit the page height; returns the first row left.</summary>
+        int DrawPage(int row, double height, Action<string, double, double> draw)
+        {
+            for (double y = 30; row <= ActiveSheet.LastRowNum && y < height - 30; row++, y += 12)
+            {
                 double x = 30;
                 for (int c = 0; c < grid.ColumnCount; c++)
                 {
-                    page.DrawString(ActiveWorksheet.Cells[r, c].Value.ToString(), font, XBrushes.Black, x, y);
+                    draw(ActiveWorksheet.Cells[row, c].Value.ToString(), x, y);
                     x += ActiveSheet.GetColumnWidthInPixels(c) * 0.75;
                 }
-                y += 12;
             }
-            page?.Dispose();
-            pdf.Save(fileName);
+            return row;
+        }
+
+        void NewDocument()
+        {
+            HSSFWorkbook book = new HSSFWorkbook();
+            book.CreateSheet("Sheet1");
+            Open(book);
         }
 
         void Open(HSSFWorkbook book)
