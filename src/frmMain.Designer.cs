@@ -19,6 +19,7 @@ namespace PatientMan
             this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.barMain = new DevExpress.XtraBars.Bar();
             this.barPatientLists = new DevExpress.XtraBars.BarButtonItem();
+            this.barSettings = new DevExpress.XtraBars.BarButtonItem();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
             this.SuspendLayout();
@@ -30,14 +31,16 @@ namespace PatientMan
             this.barManager.DockControls.Add(this.barDockControlTop);
             this.barManager.Form = this;
             this.barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
-            this.barPatientLists});
+            this.barPatientLists,
+            this.barSettings});
             this.barManager.MainMenu = this.barMain;
             // 
             // barMain
             // 
             this.barMain.BarName = "Main menu";
             this.barMain.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.barPatientLists)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.barPatientLists),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSettings)});
             this.barMain.Text = "Main menu";
             // 
             // barPatientLists
@@ -46,6 +49,13 @@ namespace PatientMan
             this.barPatientLists.Id = 0;
             this.barPatientLists.Name = "barPatientLists";
             this.barPatientLists.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barPatientLists_ItemClick);
+            // 
+            // barSettings
+            // 
+            this.barSettings.Caption = "Thiết lập / Settings";
+            this.barSettings.Id = 1;
+            this.barSettings.Name = "barSettings";
+            this.barSettings.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barSettings_ItemClick);
             // 
             // frmMain
             // 
@@ -60,6 +70,7 @@ namespace PatientMan
         private DevExpress.XtraBars.BarManager barManager;
         private DevExpress.XtraBars.Bar barMain;
         private DevExpress.XtraBars.BarButtonItem barPatientLists;
+        private DevExpress.XtraBars.BarButtonItem barSettings;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;
     }
 }

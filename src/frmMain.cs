@@ -20,5 +20,10 @@ namespace PatientMan
             frm.LoadData();
             frm.Show();
         }
+
+        private void barSettings_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmSettings().Show();
+        }
     }
 }

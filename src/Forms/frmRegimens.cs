@@ -1,5 +1,4 @@
 using System;
-using DatalibDBSpecific;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;

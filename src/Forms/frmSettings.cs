@@ -75,6 +75,7 @@ namespace PatientMan.Forms
     private BarButtonItem barRegimens;
     private BarButtonItem barTreatments;
     private BarButtonItem barGeogs;
+    private BarButtonItem barChangePass;
       private BarSubItem barSubItem1;
     private System.ComponentModel.IContainer components = null;
 
@@ -412,6 +413,7 @@ namespace PatientMan.Forms
       this.barRegimens = new DevExpress.XtraBars.BarButtonItem();
       this.barTreatments = new DevExpress.XtraBars.BarButtonItem();
       this.barGeogs = new DevExpress.XtraBars.BarButtonItem();
+      this.barChangePass = new DevExpress.XtraBars.BarButtonItem();
       this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
       this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
       this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -538,7 +540,8 @@ namespace PatientMan.Forms
             this.barTest,
             this.barRegimens,
             this.barTreatments,
-            this.barGeogs});
+            this.barGeogs,
+            this.barChangePass});
       this.barManager.MainMenu = this.bar2;
       this.barManager.MaxItemId = 13;
       this.barManager.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
@@ -558,6 +561,7 @@ namespace PatientMan.Forms
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barLoad, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barSave, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barBackup, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barChangePass),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barDirectories, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph)});
       this.bar2.OptionsBar.MultiLine = true;
       this.bar2.OptionsBar.UseWholeRow = true;
@@ -631,6 +635,8 @@ namespace PatientMan.Forms
       this.barGeogs.Id = 12;
       this.barGeogs.Name = "barGeogs";
       this.barGeogs.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barGeogs_ItemClick);
+      this.barChangePass.Caption = "Change password";
+      this.barChangePass.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ChangePass_Click);
       // 
       // barDockControlTop
       // 

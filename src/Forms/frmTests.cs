@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Datalib.EntityClasses;
 using Datalib.FactoryClasses;
 using Datalib.HelperClasses;
