@@ -48,10 +48,12 @@ namespace PatientMan
             InstallId = "";
             RegisterNo = "";
 
-            ConfigurationManager.RefreshSection("appSettings");
-            string constr = ConfigurationManager.AppSettings["ConnectionString.MS Access (OleDb)"];
+            // Read from the file each time, since the settings screen rewrites it (Mono's RefreshSection keeps the first copy).
+            KeyValueConfigurationCollection keys = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
+            string constr = keys["ConnectionString.MS Access (OleDb)"].Value;
             Constr = constr.Replace("{dbPassword}", dbPassword);
-            BackupFolder = ConfigurationManager.AppSettings["BackupFolder"];
+            BackupFolder = Path.Combine(Application.StartupPath, keys["BackupFolder"].Value);
+            Directory.CreateDirectory(BackupFolder);
             foreach (string part in constr.Split(';'))
             {
                 if (part.Trim().StartsWith("Data Source=", StringComparison.OrdinalIgnoreCase))

@@ -253,6 +253,7 @@ namespace PatientMan.Forms
         // Modified mode writes only the changed appSettings entry; unlike
         // Databasefile_ButtonClick, this adds the key when it is missing.
         config.Save(ConfigurationSaveMode.Modified);
+        SettingInfo.BackupFolder = this.BackupFolder.Text;
       }
 		}
 

@@ -136,5 +136,50 @@ namespace PatientMan.Tests
             UiHelper.Click(F<BarItem>(frm, "barSave"));
             Assert.Equal("1", Tag(lorrinor, "Language"));
         }
+
+        [Fact]
+        public void ChosenDatabaseFileIsWrittenToConfigAndUsed()
+        {
+            string other = TestData.FreshDatabase();
+            new DataAccessAdapter(SettingInfo.Constr).SaveEntity(new TblPatientEntity { PatientId = "B1", PatientName = "Le Thi B" });
+            SettingInfo.InitInfo();
+            var frm = OpenSettings();
+            F<TextEdit>(frm, "dbPassword").Text = "pw";
+            F<OpenFileDialog>(frm, "openFileDialog").FileName = other;
+            UiHelper.Answering(Open, () => PressButton(F<ButtonEdit>(frm, "Databasefile")));
+
+            Assert.Contains("Data Source=" + other + ";", File.ReadAllText(config));
+            Assert.EndsWith("Database password=pw", SettingInfo.Constr);
+            UiHelper.Click(UiHelper.Field<BarItem>(main, "barPatientLists"));
+            var lists = UiHelper.OpenForm<frmPatientLists>();
+            Assert.Equal("B1", UiHelper.Cell(UiHelper.Field<GridControl>(lists, "grdClients").MainView, 0, "PatientId"));
+            SettingInfo.InitInfo();
+            Assert.Equal(other, SettingInfo.DatabaseFile);
+        }
+
+        [Fact]
+        public void BackupCopiesDataFileIntoBackupFolder()
+        {
+            var frm = OpenSettings();
+            string name = "Data" + DateTime.Today.ToString("ddMMyyyy") + ".mdb";
+            var boxes = UiHelper.Answering(Open, () => UiHelper.Click(F<BarItem>(frm, "barBackup")));
+            Assert.Single(boxes);
+            string backup = Path.Combine(Application.StartupPath, "Backup", name);
+            Assert.Equal(File.ReadAllBytes(SettingInfo.DatabaseFile), File.ReadAllBytes(backup));
+            File.Delete(backup);
+
+            // A folder chosen on the screen takes the next backup; a second backup that day leaves the first and says nothing.
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            F<FolderBrowserDialog>(frm, "folderBrowserDialog").SelectedPath = folder;
+            UiHelper.Answering(Open, () => PressButton(F<ButtonEdit>(frm, "BackupFolder")));
+            Assert.Contains("\"BackupFolder\" value=\"" + folder + "\"", File.ReadAllText(config));
+            boxes = UiHelper.Answering(Open, () => UiHelper.Click(F<BarItem>(frm, "barBackup")));
+            Assert.Single(boxes);
+            Assert.True(File.Exists(Path.Combine(folder, name)));
+            File.WriteAllText(Path.Combine(folder, name), "first");
+            boxes = UiHelper.Answering(Open, () => UiHelper.Click(F<BarItem>(frm, "barBackup")));
+            Assert.Empty(boxes);
+            Assert.Equal("first", File.ReadAllText(Path.Combine(folder, name)));
+        }
     }
 }
