@@ -181,5 +181,68 @@ namespace PatientMan.Tests
             Assert.Empty(boxes);
             Assert.Equal("first", File.ReadAllText(Path.Combine(folder, name)));
         }
+
+        /// <summary>Opens a catalogue from the Directories menu; while it is up, types into its grid and saves through its context menu.</summary>
+        static void EditCatalogue(frmSettings frm, string item, string grid, params string[][] edits)
+        {
+            UiHelper.Answering(f =>
+            {
+                foreach (string[] e in edits) TypeCell(F<GridControl>(f, grid), e[0], e[1], e[2], e[3]);
+                F<ToolStripMenuItem>(f, "btnSave").PerformClick();
+                return DialogResult.Cancel;
+            }, () => UiHelper.Click(F<BarItem>(frm, item)));
+        }
+
+        EntityCollection<T> Fetch<T>() where T : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase2, new()
+        {
+            var all = new EntityCollection<T>();
+            adapter.FetchEntityCollection(all, null);
+            return all;
+        }
+
+        [Fact]
+        public void CatalogueEditsAreSaved()
+        {
+            adapter.SaveEntity(new TblDistrictEntity("0102") { Districtname = "Hoàn Kiếm", Provinceid = "01" });
+            adapter.SaveEntity(new TblCommuneEntity { Communeid = "010201", Communename = "Hàng Bạc", Districtid = "0102" });
+            var frm = OpenSettings();
+            EditCatalogue(frm, "barGeogs", "grdGeoLocations", new[] { "Provinceid", "01", "Provincename", "TP Hà Nội" },
+                new[] { "Districtid", "0102", "Districtname", "Q. Hoàn Kiếm" }, new[] { "Communeid", "010201", "Communename", "P. Hàng Bạc" });
+            EditCatalogue(frm, "barRegimens", "grdRegimens", new[] { "Regimenid", "01", "VRegimenname", "TDF/3TC/EFV" }, new[] { "Regimenid", "02", "Sign", "1B" });
+            EditCatalogue(frm, "barTest", "grdTests", new[] { "Testid", "02", "ETestName", "HIV viral load" });
+            EditCatalogue(frm, "barTreatments", "grdTreatments", new[] { "TreatmentId", "03", "Sign", "IPT" }, new[] { "TreatmentId", "04", "ETreatmentDes", "CTX" });
+
+            Assert.Equal("TP Hà Nội", Fetch<TblProvinceEntity>().Single(p => p.Provinceid == "01").Provincename);
+            Assert.Equal("Ba Đình|Q. Hoàn Kiếm", string.Join("|", Fetch<TblDistrictEntity>().OrderBy(d => d.Districtid).Select(d => d.Districtname)));
+            Assert.Equal("Phúc Xá|P. Hàng Bạc", string.Join("|", Fetch<TblCommuneEntity>().OrderBy(c => c.Communeid).Select(c => c.Communename)));
+            var regimens = Fetch<TblRegimenEntity>();
+            Assert.Equal("TDF/3TC/EFV|1B", regimens.Single(r => r.Regimenid == "01").VRegimenname + "|" + regimens.Single(r => r.Regimenid == "02").Sign);
+            Assert.Equal("HIV viral load", Fetch<TblTestEntity>().Single(t => t.Testid == "02").ETestName);
+            var treatments = Fetch<TblTreatmentEntity>();
+            Assert.Equal("IPT|CTX|ARV", treatments.Single(t => t.TreatmentId == "03").Sign + "|" + treatments.Single(t => t.TreatmentId == "04").ETreatmentDes + "|" + treatments.Single(t => t.TreatmentId == "01").Sign);
+        }
+
+        [Fact]
+        public void ChangePasswordStoresMd5OnlyWhenBothBoxesAgree()
+        {
+            var frm = OpenSettings();
+            Func<string, string, System.Collections.Generic.List<string>> change = (password, again) =>
+            {
+                UiHelper.Click(F<BarItem>(frm, "barChangePass"));
+                var pass = UiHelper.OpenForm<frmChangePass>();
+                F<TextEdit>(pass, "Password").Text = password;
+                F<TextEdit>(pass, "RePassword").Text = again;
+                var boxes = UiHelper.Answering(f => DialogResult.OK, () => F<Button>(pass, "OK").PerformClick());
+                pass.Close();
+                return boxes;
+            };
+            Assert.Empty(change("password", "password"));
+            Assert.Equal("5f4dcc3b5aa765d61d8327deb882cf99", Tag(fhi, "Password"));
+            Assert.Single(change("s3cret", "s3cre"));
+            Assert.Single(change("", ""));
+            Assert.Equal("5f4dcc3b5aa765d61d8327deb882cf99", Tag(fhi, "Password"));
+            Assert.Empty(change("s3cret", "s3cret"));
+            Assert.Equal(PatientMan.common.MD5Hash("s3cret"), Tag(fhi, "Password"));
+        }
     }
 }
