@@ -19,6 +19,10 @@ namespace PatientMan
             this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.barMain = new DevExpress.XtraBars.Bar();
             this.barPatientLists = new DevExpress.XtraBars.BarButtonItem();
+            this.barClinics = new DevExpress.XtraBars.BarButtonItem();
+            this.barPreClinics = new DevExpress.XtraBars.BarButtonItem();
+            this.barTreatment = new DevExpress.XtraBars.BarButtonItem();
+            this.barReferral = new DevExpress.XtraBars.BarButtonItem();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
             this.SuspendLayout();
@@ -30,14 +34,22 @@ namespace PatientMan
             this.barManager.DockControls.Add(this.barDockControlTop);
             this.barManager.Form = this;
             this.barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
-            this.barPatientLists});
+            this.barPatientLists,
+            this.barClinics,
+            this.barPreClinics,
+            this.barTreatment,
+            this.barReferral});
             this.barManager.MainMenu = this.barMain;
             // 
             // barMain
             // 
             this.barMain.BarName = "Main menu";
             this.barMain.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.barPatientLists)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.barPatientLists),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barClinics),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barPreClinics),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barTreatment),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barReferral)});
             this.barMain.Text = "Main menu";
             // 
             // barPatientLists
@@ -46,6 +58,34 @@ namespace PatientMan
             this.barPatientLists.Id = 0;
             this.barPatientLists.Name = "barPatientLists";
             this.barPatientLists.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barPatientLists_ItemClick);
+            // 
+            // barClinics
+            // 
+            this.barClinics.Caption = "Khám lâm sàng / Clinic visits";
+            this.barClinics.Id = 1;
+            this.barClinics.Name = "barClinics";
+            this.barClinics.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barClinics_ItemClick);
+            // 
+            // barPreClinics
+            // 
+            this.barPreClinics.Caption = "Xét nghiệm / Lab tests";
+            this.barPreClinics.Id = 2;
+            this.barPreClinics.Name = "barPreClinics";
+            this.barPreClinics.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barPreClinics_ItemClick);
+            // 
+            // barTreatment
+            // 
+            this.barTreatment.Caption = "Điều trị / Treatments";
+            this.barTreatment.Id = 3;
+            this.barTreatment.Name = "barTreatment";
+            this.barTreatment.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barTreatment_ItemClick);
+            // 
+            // barReferral
+            // 
+            this.barReferral.Caption = "Chuyển đi / Referrals";
+            this.barReferral.Id = 4;
+            this.barReferral.Name = "barReferral";
+            this.barReferral.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barReferral_ItemClick);
             // 
             // frmMain
             // 
@@ -60,6 +100,10 @@ namespace PatientMan
         private DevExpress.XtraBars.BarManager barManager;
         private DevExpress.XtraBars.Bar barMain;
         private DevExpress.XtraBars.BarButtonItem barPatientLists;
+        private DevExpress.XtraBars.BarButtonItem barClinics;
+        private DevExpress.XtraBars.BarButtonItem barPreClinics;
+        private DevExpress.XtraBars.BarButtonItem barTreatment;
+        private DevExpress.XtraBars.BarButtonItem barReferral;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;
     }
 }

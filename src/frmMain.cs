@@ -20,5 +20,25 @@ namespace PatientMan
             frm.LoadData();
             frm.Show();
         }
+
+        private void barClinics_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmClinics().Show();
+        }
+
+        private void barPreClinics_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmPreClinics().Show();
+        }
+
+        private void barTreatment_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmTreatment().Show();
+        }
+
+        private void barReferral_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmReferral().Show();
+        }
     }
 }

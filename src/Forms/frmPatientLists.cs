@@ -74,7 +74,7 @@ namespace PatientMan.Forms
             colStatus.Visible = false;
             colReceiveServiceDate.Visible = false;
             SelectedIndex = 1;
-            var no = 0;
+            var no = 1;
             EntityCollection<TblReferralsToEntity> tblReferralsTos = new EntityCollection<TblReferralsToEntity>();
             EntityCollection<TblPatientEntity> patients = new EntityCollection<TblPatientEntity>();
            
@@ -118,7 +118,7 @@ namespace PatientMan.Forms
        
             barAutoUpdate.Enabled = false;
 
-            var no=0;
+            var no=1;
             colStatus.Visible = false;
             colReceiveServiceDate.Visible = false;
 
@@ -185,7 +185,7 @@ namespace PatientMan.Forms
                     p.Sex,
                     p.BirthYear,
                     p.TelephoneNo,
-                    moved = q.Status == 1,
+                    Status = q.Status == 1,
                     q.ReceiveServiceDate
                 })
                 .ToList();
@@ -238,6 +238,8 @@ namespace PatientMan.Forms
 
         void LostFollowup()
         {
+            colStatus.Visible = false;
+            colReceiveServiceDate.Visible = false;
             
             EntityCollection<TblExaminationInfoEntity> tblExaminationInfo = new EntityCollection<TblExaminationInfoEntity>();
             EntityCollection<TblPatientEntity> patients = new EntityCollection<TblPatientEntity>();
@@ -410,7 +412,7 @@ namespace PatientMan.Forms
         {
             // For each row currently in the grid, the latest treatment of type "01" (by start
             // date) is closed. Its end date becomes the patient's death date and its reason is set
-            // to "11". Then the examination record with the latest EndExamDate gets the same date
+            // to "11". Then the examination record with the latest ExamDate gets the same date
             // and reason. Each save goes straight through the adapter, one row at a time.
             for (int i = 0; i < gridView.DataRowCount; i++)
             {
@@ -471,7 +473,7 @@ namespace PatientMan.Forms
                         where gettblexaminationinfo.PatientId == Patientid
                         select gettblexaminationinfo;
 
-                    var tblexaminationUniqueKey = tblExaminationinfo.OrderByDescending(m => m.EndExamDate).First().UniqueKey;
+                    var tblexaminationUniqueKey = tblExaminationinfo.OrderByDescending(m => m.ExamDate).First().UniqueKey;
 
                     var tblexaminationinfos1 = new TblExaminationInfoEntity(tblexaminationUniqueKey);
 
@@ -553,7 +555,7 @@ namespace PatientMan.Forms
                         where gettblexaminationinfo.PatientId == Patientid
                         select gettblexaminationinfo;
 
-                    var tblexaminationUniqueKey = tblExaminationinfo.OrderByDescending(m => m.EndExamDate).First().UniqueKey;
+                    var tblexaminationUniqueKey = tblExaminationinfo.OrderByDescending(m => m.ExamDate).First().UniqueKey;
 
                     var tblexaminationinfos1 = new TblExaminationInfoEntity(tblexaminationUniqueKey);
 

@@ -8,12 +8,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using Datalib;
 using Datalib.HelperClasses;
 using Datalib.EntityClasses;
-using Datalib.DaoClasses;
 using Datalib.Linq;
 using SD.LLBLGen.Pro.LinqSupportClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PatientMan.BasicForms;
-using SD.LLBLGen.Pro.DQE.SqlServer;
 using System.Linq;
 
 using System.IO;

@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Datalib.DatabaseSpecific;
+using Datalib.EntityClasses;
+using Datalib.HelperClasses;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using PatientMan.Forms;
+using Xunit;
+
+namespace PatientMan.Tests
+{
+    public class ListScreenTests
+    {
+        static readonly DateTime Recent = DateTime.Today.AddMonths(-2), Old = DateTime.Today.AddYears(-3);
+
+        static DataAccessAdapter Fresh()
+        {
+            TestData.FreshDatabase();
+            return new DataAccessAdapter(SettingInfo.Constr);
+        }
+
+        /// <summary>Clicks a main window item and returns the screen it opened.</summary>
+        static T Open<T>(frmMain main, string item) where T : Form
+        {
+            UiHelper.Click(UiHelper.Field<BarItem>(main, item));
+            return UiHelper.OpenForm<T>();
+        }
+
+        static string Column(GridControl grid, string field)
+        {
+            var view = grid.MainView;
+            return string.Join(",", Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(UiHelper.Cell(view, i, field))));
+        }
+
+        static List<T> All<T>(DataAccessAdapter adapter) where T : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase2, new()
+        {
+            var rows = new EntityCollection<T>();
+            adapter.FetchEntityCollection(rows, null);
+            return rows.ToList();
+        }
+
+        /// <summary>Double-clicks a row and tells which patient and tab the record opened on ("" when none opened).</summary>
+        static string OpenedRecord(GridControl grid, int row)
+        {
+            string opened = "";
+            UiHelper.Answering(f =>
+            {
+                var info = f as frmPatientInfo;
+                if (info != null) opened = info.PatientInfo.PatientId + ":" + UiHelper.Field<DevExpress.XtraTab.XtraTabControl>(info, "PatientTab").SelectedTabPage.Name;
+                return DialogResult.Cancel;
+            }, () => UiHelper.DoubleClickRow(grid, row));
+            return opened;
+        }
+
+        /// <summary>Picks a list in the filter box and presses Show list; returns "id:No" of each row.</summary>
+        static string ShowList(frmPatientLists lists, int filter)
+        {
+            UiHelper.Descendants(lists).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single().SelectedIndex = filter;
+            UiHelper.Click(UiHelper.Field<BarItem>(lists, "barFilterButton"));
+            var grid = UiHelper.Field<GridControl>(lists, "grdClients");
+            return string.Join(",", Enumerable.Range(0, grid.MainView.RowCount).Select(i => UiHelper.Cell(grid.MainView, i, "PatientId") + ":" + UiHelper.Cell(grid.MainView, i, "No")));
+        }
+
+        static void SavePatientsOfEveryList(DataAccessAdapter adapter)
+        {
+            foreach (var id in new[] { "A1", "A2", "A3", "A4", "A5", "A6", "A7", "A8" })
+                adapter.SaveEntity(new TblPatientEntity { PatientId = id, PatientName = "Patient " + id, Sex = 1, BirthYear = 1980 });
+            Action<string, Action<TblPatientEntity>> set = (id, change) => { var p = new TblPatientEntity(id); adapter.FetchEntity(p); change(p); adapter.SaveEntity(p); };
+            set("A2", p => p.Dateofreferral = Recent);
+            set("A4", p => p.DeathDate = Recent);
+            set("A8", p => p.DeathDate = Old);
+            adapter.SaveEntity(new TblReferralsToEntity { UniqueKey = "r3a", PatientId = "A3", TypeId = "09", EndDate = Recent.AddDays(-20), Status = 0 });
+            adapter.SaveEntity(new TblReferralsToEntity { UniqueKey = "r3b", PatientId = "A3", TypeId = "09", EndDate = Recent, Status = 1, ReceiveServiceDate = Recent.AddDays(5) });
+            adapter.SaveEntity(new TblReferralsToEntity { UniqueKey = "r5", PatientId = "A5", TypeId = "10", EndDate = Recent });
+            adapter.SaveEntity(new TblReferralsToEntity { UniqueKey = "r6", PatientId = "A6", TypeId = "10", EndDate = Recent });
+            adapter.SaveEntity(new TblReferralsToEntity { UniqueKey = "r7", PatientId = "A7", TypeId = "09", EndDate = Old });
+            // A5 came back once before (old visit closed, latest open); A6's latest visit is closed.
+            adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = "e5a", PatientId = "A5", ExamDate = Old, EndExamDate = Old.AddMonths(6), ReasonEnd = "10" });
+            adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = "e5b", PatientId = "A5", ExamDate = Recent.AddMonths(-6) });
+            adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = "e6a", PatientId = "A6", ExamDate = Old });
+            adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = "e6b", PatientId = "A6", ExamDate = Recent.AddMonths(-6), EndExamDate = Recent, ReasonEnd = "10" });
+        }
+
+        [Fact]
+        public void PatientListsShowEachFilterWithNumberedRows()
+        {
+            var adapter = Fresh();
+            SavePatientsOfEveryList(adapter);
+            var main = new frmMain();
+            main.Show();
+            var lists = Open<frmPatientLists>(main, "barPatientLists");
+            var view = UiHelper.Field<GridControl>(lists, "grdClients").MainView;
+            Func<string, bool> shown = field => view.Columns.Single(c => c.FieldName == field).Visible;
+            var begin = UiHelper.Field<BarEditItem>(lists, "BeginDate");
+
+            Assert.Equal("A1:1,A2:2,A3:3,A4:4,A5:5,A6:6,A7:7,A8:8", ShowList(lists, 0));
+            Assert.Equal("A1:1,A2:2", ShowList(lists, 1));
+            Assert.Equal(BarItemVisibility.Never, begin.Visibility);
+            Assert.Equal("A2:1", ShowList(lists, 2));
+            Assert.Equal(BarItemVisibility.Always, begin.Visibility);
+            Assert.Equal("A4:1", ShowList(lists, 4));
+            Assert.Equal("A3:1", ShowList(lists, 3));
+            Assert.True(shown("Status") && shown("ReceiveServiceDate"));
+            Assert.Equal(true, UiHelper.Cell(view, 0, "Status"));
+            Assert.Equal(Recent.AddDays(5), UiHelper.Cell(view, 0, "ReceiveServiceDate"));
+            Assert.Equal("A5:1", ShowList(lists, 5));
+            Assert.False(shown("Status") || shown("ReceiveServiceDate"));
+
+            begin.EditValue = Old.AddDays(-1);
+            Assert.Equal("A3:1,A7:2", ShowList(lists, 3));
+            Assert.Equal("A4:1,A8:2", ShowList(lists, 4));
+            lists.Close();
+            main.Close();
+        }
+
+        [Fact]
+        public void PatientListsOpenPatientNeedsARow()
+        {
+            Fresh();
+            var lists = new frmPatientLists();
+            lists.Show();
+            lists.LoadData();
+            Assert.Equal("", OpenedRecord(UiHelper.Field<GridControl>(lists, "grdClients"), 0));
+            var boxes = UiHelper.Answering(f => DialogResult.Cancel, () => UiHelper.Click(UiHelper.Field<BarItem>(lists, "barEdit")));
+            Assert.Empty(boxes);
+            lists.Close();
+        }
+
+        /// <summary>An ARV episode closed long ago and a later open one; a closed old visit and a later open one.</summary>
+        static void SaveEpisodes(DataAccessAdapter adapter, string id)
+        {
+            adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = id + "t1", PatientId = id, TreatmentId = "01", TreatmentSdate = Old, TreatmentEdate = Old.AddMonths(6), ReasonId = "10" });
+            adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = id + "t2", PatientId = id, TreatmentId = "01", TreatmentSdate = Old.AddYears(1) });
+            adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = id + "t3", PatientId = id, TreatmentId = "03", TreatmentSdate = Old.AddYears(1) });
+            adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = id + "e1", PatientId = id, ExamDate = Old, EndExamDate = Old.AddMonths(6), ReasonEnd = "10" });
+            adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = id + "e2", PatientId = id, ExamDate = Old.AddYears(1) });
+        }
+
+        static string Ends(DataAccessAdapter adapter, string id)
+        {
+            return string.Join(" ", All<TblTreatmentInfoEntity>(adapter).Where(t => t.PatientId == id).OrderBy(t => t.UniqueKey).Select(t => t.TreatmentEdate?.ToString("yyyy-MM-dd") + "/" + t.ReasonId)
+                .Concat(All<TblExaminationInfoEntity>(adapter).Where(e => e.PatientId == id).OrderBy(e => e.UniqueKey).Select(e => e.EndExamDate?.ToString("yyyy-MM-dd") + "/" + e.ReasonEnd)));
+        }
+
+        [Fact]
+        public void CloseRecordsEndsOpenArvAndVisitOfMovedOutAndDead()
+        {
+            var adapter = Fresh();
+            SavePatientsOfEveryList(adapter);
+            SaveEpisodes(adapter, "A3");
+            SaveEpisodes(adapter, "A4");
+            SaveEpisodes(adapter, "A1");
+            var lists = new frmPatientLists();
+            lists.Show();
+            lists.LoadData();
+            var close = UiHelper.Field<BarItem>(lists, "barAutoUpdate");
+            Func<List<string>> run = () => UiHelper.Answering(f => DialogResult.OK, () => UiHelper.Click(close));
+
+            Assert.Empty(run());
+            ShowList(lists, 3);
+            Assert.Single(run());
+            ShowList(lists, 4);
+            run();
+
+            string old = Old.AddMonths(6).ToString("yyyy-MM-dd") + "/10 ";
+            Assert.Equal(old + Recent.ToString("yyyy-MM-dd") + "/09 / " + old + Recent.ToString("yyyy-MM-dd") + "/09", Ends(adapter, "A3"));
+            Assert.Equal(old + Recent.ToString("yyyy-MM-dd") + "/11 / " + old + Recent.ToString("yyyy-MM-dd") + "/11", Ends(adapter, "A4"));
+            Assert.Equal(old + "/ / " + old + "/", Ends(adapter, "A1"));
+            lists.Close();
+        }
+    }
+}
