@@ -490,7 +490,7 @@ namespace PatientMan.Forms
 			// ClinicDate
 			// 
 			resources.ApplyResources(this.ClinicDate, "ClinicDate");
-			this.ClinicDate.FieldName = "ClinicDate";
+			this.ClinicDate.FieldName = "ExamDate";
 			this.ClinicDate.Name = "ClinicDate";
 			this.ClinicDate.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
 			new DevExpress.XtraGrid.GridColumnSummaryItem()});

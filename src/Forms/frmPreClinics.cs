@@ -399,7 +399,7 @@ namespace PatientMan.Forms
             // PatientId
             // 
             resources.ApplyResources(this.PatientId, "PatientId");
-            this.PatientId.ColumnEdit = this._Patients;
+            this.PatientId.ColumnEdit = null;
             this.PatientId.FieldName = "PatientId";
             this.PatientId.Name = "PatientId";
             this.PatientId.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {

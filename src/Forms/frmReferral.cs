@@ -153,12 +153,11 @@ namespace PatientMan.Forms
                 string TypeId = item.TypeId;
                 TypeId = TypeId.Trim();
                 // Only "09", "10" and "11" trigger the correction, and TypeId is trimmed first so
-                // padded codes still match. Any other code leaves the patient's records untouched.
-                switch (TypeId)
+                // padded codes still match. Any other code, or a referral with no end date, leaves
+                // the patient's records untouched.
+                switch (item.EndDate.HasValue ? TypeId : "")
                 {
                     case "09":
-                        // EndDate.Value throws when a referral of these types has no end date,
-                        // which stops the whole loop for the remaining patients.
                         EndExam(item.PatientId, item.EndDate.Value, TypeId); EndTreatment(item.PatientId, item.EndDate.Value, TypeId);
                         break;
                     case "10":

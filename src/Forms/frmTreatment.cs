@@ -97,10 +97,10 @@ namespace PatientMan.Forms
             // Runs before the loop and the dates come from TreatmentInfo as fetched at load, so
             // rows changed elsewhere since then are not seen.
             new clsUpdateReferralArv().UpdateArv();
-            // Only records with TreatmentId "01" count; GroupBy keeps the first such record per
-            // patient in collection order, so which record wins depends on fetch order.
+            // Only records with TreatmentId "01" count; each patient's earliest such record by
+            // start date wins.
             // TreatmentSdate.Value throws if that record has no start date.
-            var records = TreatmentInfo.Where(m => m.TreatmentId == "01").GroupBy(m => m.PatientId).Select(m => m.First()).ToList();
+            var records = TreatmentInfo.Where(m => m.TreatmentId == "01").GroupBy(m => m.PatientId).Select(m => m.OrderBy(p => p.TreatmentSdate).First()).ToList();
             
             foreach (var item in records)
             {

@@ -173,5 +173,112 @@ namespace PatientMan.Tests
             Assert.Equal(old + "/ / " + old + "/", Ends(adapter, "A1"));
             lists.Close();
         }
+
+        [Fact]
+        public void ClinicVisitsListShowsClinicRowsAndOpensClinicTab()
+        {
+            var adapter = Fresh();
+            PatientRecordTests.SaveFullPatient(adapter, "P1");
+            PatientRecordTests.SaveFullPatient(adapter, "P2");
+            var main = new frmMain();
+            main.Show();
+            var clinics = Open<frmClinics>(main, "barClinics");
+            var grid = UiHelper.Field<GridControl>(clinics, "grdClinicInfo");
+            Assert.Equal("P1,P2", Column(grid, "PatientId"));
+            var date = grid.MainView.Columns.Single(c => c.Name == "ClinicDate");
+            Assert.Equal(new DateTime(2021, 2, 4), grid.MainView.GetRowCellValue(1, date));
+            Assert.Equal("P2:PageClinic", OpenedRecord(grid, 1));
+            clinics.Close();
+            main.Close();
+        }
+
+        [Fact]
+        public void LabTestListShowsIdsAndOpensPreClinicTab()
+        {
+            var adapter = Fresh();
+            PatientRecordTests.SaveFullPatient(adapter, "P1");
+            PatientRecordTests.SaveFullPatient(adapter, "P2");
+            var main = new frmMain();
+            main.Show();
+            var tests = Open<frmPreClinics>(main, "barPreClinics");
+            var grid = UiHelper.Field<GridControl>(tests, "grdPreClinicInfo");
+            var view = grid.MainView;
+            Func<string, string> shown = name => string.Join(",", Enumerable.Range(0, view.RowCount).Select(i =>
+                view.Columns.Single(c => c.Name == name).ColumnEdit?.GetDisplayText(UiHelper.Cell(view, i, "PatientId")) ?? (string)UiHelper.Cell(view, i, "PatientId")));
+            Assert.Equal("P1,P2", shown("PatientId"));
+            Assert.Equal("Nguyen Van P1,Nguyen Van P2", shown("PatientName"));
+            Assert.Equal("P2:PagePreClinic", OpenedRecord(grid, 1));
+            tests.Close();
+            main.Close();
+        }
+
+        [Fact]
+        public void TreatmentListOpensTreatmentTabAndSyncsArvStart()
+        {
+            var adapter = Fresh();
+            adapter.SaveEntity(new TblPatientEntity { PatientId = "T1", PatientName = "A" });
+            adapter.SaveEntity(new TblPatientEntity { PatientId = "T2", PatientName = "B", HaveArvBefore = 1, Dateofreferral = new DateTime(2017, 5, 5), DateofArv = new DateTime(2016, 1, 1), Regimenid = "03" });
+            adapter.SaveEntity(new TblPatientEntity { PatientId = "T3", PatientName = "C", HaveArvBefore = 0 });
+            adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "k1", PatientId = "T1", TreatmentId = "01", TreatmentSdate = new DateTime(2021, 6, 1), Regimenid = "02" });
+            adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "k2", PatientId = "T1", TreatmentId = "01", TreatmentSdate = new DateTime(2019, 1, 1), Regimenid = "01" });
+            adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "k3", PatientId = "T3", TreatmentId = "03", TreatmentSdate = new DateTime(2019, 1, 1) });
+            var main = new frmMain();
+            main.Show();
+            var treatments = Open<frmTreatment>(main, "barTreatment");
+            var grid = UiHelper.Field<GridControl>(treatments, "grdTreatmentInfo");
+            Assert.Equal("T1,T1,T3", Column(grid, "PatientId"));
+            Assert.Equal("T3:PageTreatment", OpenedRecord(grid, 2));
+
+            Assert.Single(UiHelper.Answering(f => DialogResult.OK, () => UiHelper.Click(UiHelper.Field<BarItem>(treatments, "barAutoUpdate"))));
+            var patients = All<TblPatientEntity>(adapter).ToDictionary(p => p.PatientId);
+            Assert.Equal(new DateTime(2019, 1, 1), patients["T1"].DateofArv);
+            Assert.Equal("01", patients["T1"].Regimenid);
+            Assert.Equal(new DateTime(2016, 1, 1), patients["T2"].DateofArv);
+            Assert.Equal("03", patients["T2"].Regimenid);
+            Assert.Null(patients["T3"].DateofArv);
+            Assert.Equal(new DateTime(2017, 5, 5), All<TblTreatmentInfoEntity>(adapter).Single(t => t.PatientId == "T2").TreatmentSdate);
+            treatments.Close();
+            main.Close();
+        }
+
+        [Fact]
+        public void ReferralListOpensReferralTabAndCorrectsEnds()
+        {
+            var adapter = Fresh();
+            DateTime d = new DateTime(2021, 3, 1);
+            foreach (var id in new[] { "R1", "R2", "R3", "R4" })
+            {
+                adapter.SaveEntity(new TblPatientEntity { PatientId = id, PatientName = id });
+                adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = id + "e1", PatientId = id, ExamDate = d.AddMonths(-6) });
+                adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = id + "e2", PatientId = id, ExamDate = d.AddMonths(1) });
+                adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = id + "t", PatientId = id, TreatmentId = "01", TreatmentSdate = d.AddYears(-1) });
+            }
+            adapter.SaveEntity(new TblReferralsToEntity { UniqueKey = "x4", PatientId = "R4", TypeId = "10" });
+            adapter.SaveEntity(new TblReferralsToEntity { UniqueKey = "x1", PatientId = "R1", TypeId = "09", EndDate = d });
+            adapter.SaveEntity(new TblReferralsToEntity { UniqueKey = "x2", PatientId = "R2", TypeId = "11 ", EndDate = d });
+            // R3's visit and ARV were closed by a referral since removed; another visit ended for another reason.
+            var exam = new TblExaminationInfoEntity("R3e1"); adapter.FetchEntity(exam); exam.EndExamDate = d; exam.ReasonEnd = "10"; exam.ReTreatment = 1; adapter.SaveEntity(exam);
+            exam = new TblExaminationInfoEntity("R4e1"); adapter.FetchEntity(exam); exam.EndExamDate = d; exam.ReasonEnd = "05"; adapter.SaveEntity(exam);
+            var arv = new TblTreatmentInfoEntity("R3t"); adapter.FetchEntity(arv); arv.TreatmentEdate = d; arv.ReasonId = "10"; adapter.SaveEntity(arv);
+            var main = new frmMain();
+            main.Show();
+            var referrals = Open<frmReferral>(main, "barReferral");
+            var grid = UiHelper.Field<GridControl>(referrals, "grdReferralInfo");
+            Assert.Equal("R4,R1,R2", Column(grid, "PatientId"));
+            Assert.Equal("R1:PageReferral", OpenedRecord(grid, 1));
+
+            UiHelper.Click(UiHelper.Field<BarItem>(referrals, "barCorrect"));
+            string end = d.ToString("yyyy-MM-dd");
+            Assert.Equal(end + "/09 " + end + "/09 /", Ends(adapter, "R1"));
+            Assert.Equal(end + "/11 " + end + "/11 /", Ends(adapter, "R2"));
+            Assert.Equal("/ / /", Ends(adapter, "R3"));
+            Assert.Equal("/ " + end + "/05 /", Ends(adapter, "R4"));
+            Assert.Equal((short)0, All<TblExaminationInfoEntity>(adapter).Single(e => e.UniqueKey == "R3e1").ReTreatment);
+            var patients = All<TblPatientEntity>(adapter).ToDictionary(p => p.PatientId);
+            Assert.Equal(d, patients["R2"].DeathDate);
+            Assert.Null(patients["R1"].DeathDate);
+            referrals.Close();
+            main.Close();
+        }
     }
 }
