@@ -11,8 +11,8 @@ bin=tests/PatientMan.Tests/bin/Release/net48
 cp -r ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/. "$bin/"
 export MONO_IOMAP=all
 set +e
-xvfb-run -a mono "$bin/xunit.console.exe" "$bin/PatientMan.Tests.dll" -nologo -parallel none "$@" | tee /tmp/pm-test.log
+log=$(mktemp)
+xvfb-run -a mono "$bin/xunit.console.exe" "$bin/PatientMan.Tests.dll" -nologo -parallel none "$@" | tee "$log"
 status=${PIPESTATUS[0]}
-grep -E '^=== TEST EXECUTION SUMMARY' -A3 /tmp/pm-test.log >/dev/null
-sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \3/p' /tmp/pm-test.log | tail -1 | awk '{print $1-$2 " passed, " $2 " failed"}'
+sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \3/p' "$log" | tail -1 | awk '{print $1-$2 " passed, " $2 " failed"}'
 exit $status

@@ -195,8 +195,10 @@ namespace DevExpress.XtraBars
         protected override void Update()
         {
             base.Update();
+            // A date editor gets room for the check box that clears it.
+            int extra = Edit is RepositoryItemDateEdit ? 20 : 0;
             foreach (ToolStripItem item in Shown.OfType<ToolStripControlHost>())
-                item.Size = new Size(width, EditHeight > 0 ? EditHeight : item.Height);
+                item.Size = new Size(width + extra, EditHeight > 0 ? EditHeight : item.Height);
         }
     }
 
