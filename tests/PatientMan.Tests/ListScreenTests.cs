@@ -280,5 +280,52 @@ namespace PatientMan.Tests
             referrals.Close();
             main.Close();
         }
+
+        static string XlsColumn(string file, string caption)
+        {
+            using (var stream = File.OpenRead(file))
+            {
+                var sheet = NPOI.SS.UserModel.WorkbookFactory.Create(stream).GetSheetAt(0);
+                int c = sheet.GetRow(0).Cells.First(x => x.StringCellValue == caption).ColumnIndex;
+                return string.Join(",", Enumerable.Range(1, sheet.LastRowNum).Select(r => sheet.GetRow(r).GetCell(c).ToString()));
+            }
+        }
+
+        [Fact]
+        public void GridMenuPrintsExportsAndFullPrintsIntoDetailedList()
+        {
+            var adapter = Fresh();
+            foreach (var id in new[] { "P1", "P2" })
+            {
+                PatientRecordTests.SaveFullPatient(adapter, id);
+                adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = id + "z", PatientId = id, ExamDate = new DateTime(2021, 3, 3), ReExamDate = new DateTime(2021, 4, 3), OutPatientTreatment = 1 });
+            }
+            var lists = new frmPatientLists();
+            lists.Show();
+            lists.LoadData();
+            var grid = UiHelper.Field<GridControl>(lists, "grdClients");
+            string target = Path.GetTempFileName() + ".xlsx";
+            Func<Form, DialogResult> answer = f => f.Text.StartsWith("Save") ? UiHelper.SaveAs(f, target) : DialogResult.OK;
+
+            Assert.StartsWith("Print preview", Assert.Single(UiHelper.Answering(answer, () => UiHelper.ContextMenuClick(grid, "grdPrint"))));
+            Assert.Equal(2, UiHelper.Answering(answer, () => UiHelper.ContextMenuClick(grid, "ToExcel")).Count);
+            Assert.Equal("P1,P2", XlsColumn(target, "Patient ID"));
+
+            UiHelper.ContextMenuClick(grid, "fullPrint");
+            var exp = UiHelper.OpenForm<frmExp>();
+            Assert.Equal("P1,P2", Column(exp.grdExport, "PatientID"));
+            Assert.Equal("320,320", Column(exp.grdExport, "CD4"));
+            Assert.Equal(new DateTime(2021, 3, 3), UiHelper.Cell(exp.grdExport.MainView, 1, "LastExamDate"));
+            Assert.Single(UiHelper.Answering(answer, () => UiHelper.Click(UiHelper.Field<BarItem>(exp, "barPrint"))));
+            target = Path.GetTempFileName() + ".xls";
+            UiHelper.Answering(answer, () => UiHelper.Click(UiHelper.Field<BarItem>(exp, "barExcel")));
+            Assert.Equal("Nguyen Van P1,Nguyen Van P2", XlsColumn(target, UiHelper.Field<DevExpress.XtraGrid.Columns.GridColumn>(exp, "colPatientName").Caption));
+            exp.grdExport.MainView.FocusedRowHandle = 1;
+            string opened = "";
+            UiHelper.Answering(f => { opened = (f as frmPatientInfo)?.PatientInfo.PatientId; return DialogResult.Cancel; }, () => UiHelper.Click(UiHelper.Field<BarItem>(exp, "barEdit")));
+            Assert.Equal("P2", opened);
+            exp.Close();
+            lists.Close();
+        }
     }
 }

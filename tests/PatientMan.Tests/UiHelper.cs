@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -76,6 +77,24 @@ namespace PatientMan.Tests
         public static T OpenForm<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().LastOrDefault();
+        }
+
+        /// <summary>Right-clicks a control (its context menu opens with the control as SourceControl) and picks a menu item by name.</summary>
+        public static void ContextMenuClick(Control control, string item)
+        {
+            Point p = control.PointToScreen(new Point(5, 5));
+            Message m = Message.Create(control.Handle, 0x007B, control.Handle, (IntPtr)((p.Y << 16) | p.X));
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { m });
+            control.ContextMenuStrip.Items[item].PerformClick();
+            control.ContextMenuStrip.Close();
+        }
+
+        /// <summary>Answers Mono's Save As dialog: types path as the file name and presses Save.</summary>
+        public static DialogResult SaveAs(Form dialog, string path)
+        {
+            Descendants(dialog).OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Descendants(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+            return DialogResult.OK;
         }
     }
 }
