@@ -20,5 +20,15 @@ namespace PatientMan
             frm.LoadData();
             frm.Show();
         }
+
+        private void barLogBooks_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmLogBooks().Show();
+        }
+
+        private void barReports_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmReports().Show();
+        }
     }
 }

@@ -10,10 +10,10 @@ namespace PatientMan.Classes
     class clsLateAppointment
     {
         /// <summary>
-        /// The adapter is static, so every instance shares one connection object.
+        /// Each instance opens its own adapter on the data file in use when it is made.
         /// </summary>
-        private static DataAccessAdapter adapter = new DataAccessAdapter(SettingInfo.Constr);
-        private LinqMetaData meta = new LinqMetaData(adapter);
+        private DataAccessAdapter adapter = new DataAccessAdapter(SettingInfo.Constr);
+        private LinqMetaData meta => new LinqMetaData(adapter);
         public void FixLateAppointMent()
         {
             if (MessageBox.Show("Quá trình hiệu chỉnh có thễ sẽ diễn ra trong thời gian dài nếu dữ liệu lớn. Bạn có chắn chắn thực hiện", "Cảnh báo",

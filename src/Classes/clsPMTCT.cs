@@ -22,7 +22,7 @@ namespace PatientMan.Classes
 
         public SpreadsheetControl spreed;
         private Worksheet _Rep = null;
-        private int row = 0;
+        private int row = 3;
         public void Calculate()
         {
             // Calculate requires spreed to be set and the document to contain a sheet named "Rep".
@@ -46,7 +46,7 @@ namespace PatientMan.Classes
             // The .Value reads throw when a child lacks Ctxdate or Pcrcdate1, or when its
             // pregnancy lacks PregnanceDate or EstimatedDelivery.
             ChildInfo.CTXDate = currChild.Ctxdate.Value;
-            ChildInfo.ChildId = currChild.ChildName;
+            ChildInfo.ChildName = currChild.ChildName;
             ChildInfo.PCRDate1 = currChild.Pcrcdate1.Value;
             #region Fill Mother Info
 
@@ -57,6 +57,14 @@ namespace PatientMan.Classes
             ChildInfo.ChildBod = meta.TblPregnanceInfo.Where(q => q.UniqueKey == currChild.PreganceId).FirstOrDefault().EstimatedDelivery.Value;
             ChildInfo.MotherName = meta.TblPatient.Where(p => p.PatientId == ChildInfo.MotherId).FirstOrDefault().PatientName;
             #endregion
+            _Rep.Cells[row, 0].Value = ChildId;
+            _Rep.Cells[row, 1].Value = ChildInfo.ChildName;
+            _Rep.Cells[row, 2].Value = ChildInfo.MotherId;
+            _Rep.Cells[row, 3].Value = ChildInfo.MotherName;
+            _Rep.Cells[row, 4].Value = ChildInfo.ChildBod;
+            _Rep.Cells[row, 5].Value = ChildInfo.CTXDate;
+            _Rep.Cells[row, 6].Value = ChildInfo.PCRDate1;
+            row++;
         }
         #endregion
         #region IDisposable Members

@@ -47,7 +47,7 @@ namespace PatientMan.Forms
             BarLogType.EditValue = LogTypes.Items[0];
             LinqMetaData metaData = new Datalib.Linq.LinqMetaData((IDataAccessAdapter)adapter);
             var q = from g in metaData.TblPatient
-                      where g.DateofArv == null
+                      where g.Dateofreferral == null
                       select g;
             this.PatientLists = q.ToList();
             PageNum = this.PatientLists.Count;
@@ -115,7 +115,7 @@ namespace PatientMan.Forms
                         var qq = from g in metaData.TblPatient
                                  where g.Dateofreferral == null
                                  select g;
-                        var qqq = from g in qq where yearSeleted.Contains(g.DateofRegistration.Value.Year.ToString()) select g;
+                        var qqq = from g in qq where yearSeleted.Contains(g.DateofRegistration.Value.Year.ToString()) orderby g.DateofRegistration select g;
                         PatientLists = qqq.ToList();
                     }
                     
@@ -148,6 +148,7 @@ namespace PatientMan.Forms
                     filepath = apppath + "\\templates\\pmtct.xls";
                     this.barCohort.Enabled = false;
                     barYear.Enabled = false;
+                    genPages(1, 1);
                     spreadsheetControl.LoadDocument(filepath);
                     break;
             }
@@ -209,9 +210,9 @@ namespace PatientMan.Forms
             var cs = this.exams.Where(m => m.PatientId == p.PatientId).Where(g => g.IsClinic==1).Where(g => g.ExamDate >= p.DateofArv).ToList();
             var ce = this.exams.Where(m => m.PatientId == p.PatientId).Where(g => g.ExamDate >= p.DateofArv).OrderBy(m => m.ExamDate).ToList();
             var cdatCD4 = this.preclinics.Where(m => m.PatientId == p.PatientId).Where(m => m.TestDate >= p.DateofArv).Where(m => m.Testid == "01").OrderBy(m=>m.TestDate).ToList();
-            // Uses the latest CD4 on or after ARV start, or "N/A" when there is none. Month 0
+            // Uses the first CD4 on or after ARV start, or "N/A" when there is none. Month 0
             // shows this value.
-            var qCD41 = cdatCD4.Count() > 0 ? cdatCD4.Last().QuantityResult.ToString() : "N/A";
+            var qCD41 = cdatCD4.Count() > 0 ? cdatCD4.First().QuantityResult.ToString() : "N/A";
             LinqMetaData metaData = new LinqMetaData((IDataAccessAdapter)adapter);
             try
             {
@@ -686,7 +687,7 @@ namespace PatientMan.Forms
             this.PatientLists.Clear();
             string[] YearSelected = yearSelected.Split(delimiterChars);
             var pp = from g in metaData.TblPatient
-                         where g.DateofRegistration != null
+                         where g.DateofRegistration != null && g.Dateofreferral == null
                          select g;
             this.PatientLists = pp.ToList();
             this.PatientLists=(from g in this.PatientLists where YearSelected.Contains(g.DateofRegistration.Value.Year.ToString()) orderby g.DateofRegistration select g).ToList() ;
@@ -707,12 +708,12 @@ namespace PatientMan.Forms
                 EntityCollection<TblPreClinicsInfoEntity> cli = new EntityCollection<TblPreClinicsInfoEntity>();
                 this.adapter.FetchEntityCollection(exam, null);
                 this.adapter.FetchEntityCollection(cli, null);
-                // Earliest CD4 below 350 and earliest exam at stage 3 or above. If either is
-                // missing, First() throws and the cell shows "N/A". Both tables are fetched again
-                // on every call.
-                DateTime cDate = (from p in cli where p.PatientId == PatientId where p.Testid == "01" where p.QuantityResult < 350 orderby p.TestDate select p).First().TestDate.Value;
-                DateTime eDate = (from p in exam where p.ClinicStage>=3 where p.PatientId == PatientId orderby p.ExamDate select p).First().ExamDate.Value;
-                return common.MinDate(cDate, eDate).ToShortDateString();
+                // Earlier of the first CD4 below 350 and the first exam at stage 3 or above. If
+                // both are missing, Value throws and the cell shows "N/A". Both tables are fetched
+                // again on every call.
+                DateTime? cDate = (from p in cli where p.PatientId == PatientId where p.Testid == "01" where p.QuantityResult < 350 orderby p.TestDate select p.TestDate).FirstOrDefault();
+                DateTime? eDate = (from p in exam where p.ClinicStage>=3 where p.PatientId == PatientId orderby p.ExamDate select p.ExamDate).FirstOrDefault();
+                return common.MinDate((cDate ?? eDate).Value, (eDate ?? cDate).Value).ToShortDateString();
             }
             catch
             {

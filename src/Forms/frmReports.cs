@@ -1,13 +1,10 @@
 using System;
 using System.Windows.Forms;
 using PatientMan.BasicForms;
-using PatientMan.MessDialog;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSpreadsheet.Menu;
 using DevExpress.XtraSpreadsheet;
 using PatientMan.Classes;
-using PatientMan.Functions;
 
 namespace PatientMan.Forms
 {
@@ -29,9 +26,9 @@ namespace PatientMan.Forms
         {
             BeginDate.EditValue = DateTime.Today;
             EndDate.EditValue = DateTime.Today;
-            // Matches the first template case, but no template is loaded until the user picks a
-            // report, so OK before that fills whatever document the control holds.
-            SelectedReportIndex = 0;
+            // No report is chosen yet, so OK does nothing until the user picks one and its
+            // template is loaded.
+            SelectedReportIndex = -1;
         }
 
         private void OK_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

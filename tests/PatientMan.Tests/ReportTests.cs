@@ -171,11 +171,11 @@ namespace PatientMan.Tests
         }
 
         [Fact]
-        public void PmtctLogbookFillsNothing()
+        public void PmtctLogbookListsTheChild()
         {
             var c = Template("pmtct.xls");
             new clsPMTCT { spreed = c }.Calculate();
-            Assert.Equal("", Text(c, "Rep", 3, 0));
+            Assert.Equal("C01 Baby P10 Name P10", string.Join(" ", Text(c, "Rep", 3, 0), Text(c, "Rep", 3, 1), Text(c, "Rep", 3, 2), Text(c, "Rep", 3, 3)));
         }
     }
 }

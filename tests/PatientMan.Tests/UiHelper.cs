@@ -77,5 +77,21 @@ namespace PatientMan.Tests
         {
             return Application.OpenForms.OfType<T>().LastOrDefault();
         }
+
+        /// <summary>The editor that a bar edit item shows on its bar, where a user picks its value.</summary>
+        public static DevExpress.XtraEditors.BaseEdit Editor(DevExpress.XtraBars.BarEditItem item)
+        {
+            return Field<System.Collections.Generic.List<DevExpress.XtraEditors.BaseEdit>>(item, "editors")[0];
+        }
+    
+        /// <summary>Answers a Save As dialog as a user who types path and presses Save; other boxes get OK.</summary>
+        public static DialogResult SaveAs(Form box, string path)
+        {
+            Button save = Descendants(box).OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+            if (save == null) return DialogResult.OK;
+            Descendants(box).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            save.PerformClick();
+            return DialogResult.OK;
+        }
     }
 }
