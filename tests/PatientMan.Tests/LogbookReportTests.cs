@@ -145,8 +145,8 @@ namespace PatientMan.Tests
                 Generate(f, 1);
                 Assert.Equal("ARV01,ARV02,ARV03,ARV04,ARV05,ARV06,ARV07,ARV08,ARV09,ARV10", Ids(f, "ARV", 8, 1));
                 // The baseline is the first CD4 after ARV start; the later one shows at month 6.
-                Assert.Equal("1a|2|200|03/23|1a\n |KK|450", string.Join("|", new[] { 6, 7, 8 }.Select(c => Cell(f, "ARV", 8, c)))
-                    + "|" + Cell(f, "ARV", 7, 13) + "|" + Cell(f, "ARV", 8, 13) + "|" + Cell(f, "ARV", 8, 16) + "|" + Cell(f, "ARV", 8, 20));
+                Assert.Equal("1a|2|200|1a\n |KK|450", string.Join("|", new[] { 6, 7, 8, 13, 16, 20 }.Select(c => Cell(f, "ARV", 8, c))));
+                Assert.Equal("03/23", Cell(f, "ARV", 7, 13));
                 Generate(f, 2);
                 Assert.Equal("11|ARV11", Cell(f, "ARV", 8, 0) + "|" + Ids(f, "ARV", 8, 1));
             }
