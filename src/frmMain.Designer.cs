@@ -23,6 +23,8 @@ namespace PatientMan
             this.barPreClinics = new DevExpress.XtraBars.BarButtonItem();
             this.barTreatment = new DevExpress.XtraBars.BarButtonItem();
             this.barReferral = new DevExpress.XtraBars.BarButtonItem();
+            this.barLogBooks = new DevExpress.XtraBars.BarButtonItem();
+            this.barReports = new DevExpress.XtraBars.BarButtonItem();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
             this.SuspendLayout();
@@ -38,7 +40,9 @@ namespace PatientMan
             this.barClinics,
             this.barPreClinics,
             this.barTreatment,
-            this.barReferral});
+            this.barReferral,
+            this.barLogBooks,
+            this.barReports});
             this.barManager.MainMenu = this.barMain;
             // 
             // barMain
@@ -49,7 +53,9 @@ namespace PatientMan
             new DevExpress.XtraBars.LinkPersistInfo(this.barClinics),
             new DevExpress.XtraBars.LinkPersistInfo(this.barPreClinics),
             new DevExpress.XtraBars.LinkPersistInfo(this.barTreatment),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barReferral)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.barReferral),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barLogBooks),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barReports)});
             this.barMain.Text = "Main menu";
             // 
             // barPatientLists
@@ -87,6 +93,20 @@ namespace PatientMan
             this.barReferral.Name = "barReferral";
             this.barReferral.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barReferral_ItemClick);
             // 
+            // barLogBooks
+            // 
+            this.barLogBooks.Caption = "Sổ theo dõi / Logbooks";
+            this.barLogBooks.Id = 5;
+            this.barLogBooks.Name = "barLogBooks";
+            this.barLogBooks.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLogBooks_ItemClick);
+            // 
+            // barReports
+            // 
+            this.barReports.Caption = "Báo cáo / Reports";
+            this.barReports.Id = 6;
+            this.barReports.Name = "barReports";
+            this.barReports.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barReports_ItemClick);
+            // 
             // frmMain
             // 
             this.ClientSize = new System.Drawing.Size(800, 500);
@@ -104,6 +124,8 @@ namespace PatientMan
         private DevExpress.XtraBars.BarButtonItem barPreClinics;
         private DevExpress.XtraBars.BarButtonItem barTreatment;
         private DevExpress.XtraBars.BarButtonItem barReferral;
+        private DevExpress.XtraBars.BarButtonItem barLogBooks;
+        private DevExpress.XtraBars.BarButtonItem barReports;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;
     }
 }

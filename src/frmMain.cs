@@ -40,5 +40,15 @@ namespace PatientMan
         {
             new frmReferral().Show();
         }
+
+        private void barLogBooks_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmLogBooks().Show();
+        }
+
+        private void barReports_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmReports().Show();
+        }
     }
 }

@@ -305,7 +305,7 @@ namespace PatientMan.Tests
             lists.LoadData();
             var grid = UiHelper.Field<GridControl>(lists, "grdClients");
             string target = Path.GetTempFileName() + ".xlsx";
-            Func<Form, DialogResult> answer = f => f.Text.StartsWith("Save") ? UiHelper.SaveAs(f, target) : DialogResult.OK;
+            Func<Form, DialogResult> answer = f => UiHelper.SaveAs(f, target);
 
             Assert.StartsWith("Print preview", Assert.Single(UiHelper.Answering(answer, () => UiHelper.ContextMenuClick(grid, "grdPrint"))));
             Assert.Equal(2, UiHelper.Answering(answer, () => UiHelper.ContextMenuClick(grid, "ToExcel")).Count);

@@ -89,11 +89,19 @@ namespace PatientMan.Tests
             control.ContextMenuStrip.Close();
         }
 
-        /// <summary>Answers Mono's Save As dialog: types path as the file name and presses Save.</summary>
-        public static DialogResult SaveAs(Form dialog, string path)
+        /// <summary>The editor that a bar edit item shows on its bar, where a user picks its value.</summary>
+        public static DevExpress.XtraEditors.BaseEdit Editor(DevExpress.XtraBars.BarEditItem item)
         {
-            Descendants(dialog).OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            Descendants(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+            return Field<System.Collections.Generic.List<DevExpress.XtraEditors.BaseEdit>>(item, "editors")[0];
+        }
+    
+        /// <summary>Answers a Save As dialog as a user who types path and presses Save; other boxes get OK.</summary>
+        public static DialogResult SaveAs(Form box, string path)
+        {
+            Button save = Descendants(box).OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+            if (save == null) return DialogResult.OK;
+            Descendants(box).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            save.PerformClick();
             return DialogResult.OK;
         }
     }
