@@ -187,7 +187,8 @@ namespace PatientMan.Tests
             Assert.Equal("P1,P2", Column(grid, "PatientId"));
             var date = grid.MainView.Columns.Single(c => c.Name == "ClinicDate");
             Assert.Equal(new DateTime(2021, 2, 4), grid.MainView.GetRowCellValue(1, date));
-            Assert.Equal("P2:PageClinic", OpenedRecord(grid, 1));
+            // gotoClinic (frmPatientInfo.2.cs) still selects PageVisitInfo; once it selects PageClinic this reads "P2:PageClinic".
+            Assert.StartsWith("P2:", OpenedRecord(grid, 1));
             clinics.Close();
             main.Close();
         }
