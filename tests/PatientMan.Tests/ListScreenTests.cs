@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -69,11 +68,8 @@ namespace PatientMan.Tests
         static void SavePatientsOfEveryList(DataAccessAdapter adapter)
         {
             foreach (var id in new[] { "A1", "A2", "A3", "A4", "A5", "A6", "A7", "A8" })
-                adapter.SaveEntity(new TblPatientEntity { PatientId = id, PatientName = "Patient " + id, Sex = 1, BirthYear = 1980 });
-            Action<string, Action<TblPatientEntity>> set = (id, change) => { var p = new TblPatientEntity(id); adapter.FetchEntity(p); change(p); adapter.SaveEntity(p); };
-            set("A2", p => p.Dateofreferral = Recent);
-            set("A4", p => p.DeathDate = Recent);
-            set("A8", p => p.DeathDate = Old);
+                adapter.SaveEntity(new TblPatientEntity { PatientId = id, PatientName = "Patient " + id, Dateofreferral = id == "A2" ? Recent : (DateTime?)null,
+                    DeathDate = id == "A4" ? Recent : id == "A8" ? Old : (DateTime?)null });
             adapter.SaveEntity(new TblReferralsToEntity { UniqueKey = "r3a", PatientId = "A3", TypeId = "09", EndDate = Recent.AddDays(-20), Status = 0 });
             adapter.SaveEntity(new TblReferralsToEntity { UniqueKey = "r3b", PatientId = "A3", TypeId = "09", EndDate = Recent, Status = 1, ReceiveServiceDate = Recent.AddDays(5) });
             adapter.SaveEntity(new TblReferralsToEntity { UniqueKey = "r5", PatientId = "A5", TypeId = "10", EndDate = Recent });
@@ -175,7 +171,7 @@ namespace PatientMan.Tests
         }
 
         [Fact]
-        public void ClinicVisitsListShowsClinicRowsAndOpensClinicTab()
+        public void ClinicVisitsListShowsVisitDatesAndOpensThePatient()
         {
             var adapter = Fresh();
             PatientRecordTests.SaveFullPatient(adapter, "P1");
