@@ -60,56 +60,56 @@ namespace PatientMan
             // 
             // barPatientLists
             // 
-            this.barPatientLists.Caption = "Danh sách bệnh nhân / Patient lists";
+            this.barPatientLists.Caption = "Patient lists";
             this.barPatientLists.Id = 0;
             this.barPatientLists.Name = "barPatientLists";
             this.barPatientLists.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barPatientLists_ItemClick);
             // 
             // barClinics
             // 
-            this.barClinics.Caption = "Khám lâm sàng / Clinic visits";
+            this.barClinics.Caption = "Clinic visits";
             this.barClinics.Id = 1;
             this.barClinics.Name = "barClinics";
             this.barClinics.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barClinics_ItemClick);
             // 
             // barPreClinics
             // 
-            this.barPreClinics.Caption = "Xét nghiệm / Lab tests";
+            this.barPreClinics.Caption = "Lab tests";
             this.barPreClinics.Id = 2;
             this.barPreClinics.Name = "barPreClinics";
             this.barPreClinics.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barPreClinics_ItemClick);
             // 
             // barTreatment
             // 
-            this.barTreatment.Caption = "Điều trị / Treatments";
+            this.barTreatment.Caption = "Treatments";
             this.barTreatment.Id = 3;
             this.barTreatment.Name = "barTreatment";
             this.barTreatment.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barTreatment_ItemClick);
             // 
             // barReferral
             // 
-            this.barReferral.Caption = "Chuyển đi / Referrals";
+            this.barReferral.Caption = "Referrals";
             this.barReferral.Id = 4;
             this.barReferral.Name = "barReferral";
             this.barReferral.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barReferral_ItemClick);
             // 
             // barLogBooks
             // 
-            this.barLogBooks.Caption = "Sổ theo dõi / Logbooks";
+            this.barLogBooks.Caption = "Logbooks";
             this.barLogBooks.Id = 5;
             this.barLogBooks.Name = "barLogBooks";
             this.barLogBooks.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLogBooks_ItemClick);
             // 
             // barReports
             // 
-            this.barReports.Caption = "Báo cáo / Reports";
+            this.barReports.Caption = "Reports";
             this.barReports.Id = 6;
             this.barReports.Name = "barReports";
             this.barReports.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barReports_ItemClick);
             // 
             // frmMain
             // 
-            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Controls.Add(this.barDockControlTop);
             this.Name = "frmMain";
             this.Text = "PatientMan";
