@@ -207,7 +207,7 @@ namespace PatientMan.Controls
         }
         public void ControlArange()
         {
-            ClinicBox.Enabled = IsClinic.EditValue.ToString() == "1";
+            ClinicBox.Enabled = Convert.ToString(IsClinic.EditValue) == "1";
         }
         private void TBscreen_EditValueChanged(object sender, EventArgs e)
         {

@@ -167,7 +167,7 @@ namespace PatientMan.Controls
             ProvinceId.Properties.DataSource = prov.DefaultView;
             ReferralProvinceID.Properties.DataSource = prov.DefaultView;
             //Show List Province
-            ProvinceId.EditValue = prov[0].Provinceid.ToString();
+            if (PatientInfor.IsNew) ProvinceId.EditValue = prov[0].Provinceid.ToString();
             //Show List Regimen
             adapter.FetchEntityCollection(Regimens, null);
             // Both regimen lookups share one collection. The designer's binding source is replaced

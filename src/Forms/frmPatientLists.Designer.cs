@@ -49,6 +49,7 @@ namespace PatientMan.Forms
             this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.bar2 = new DevExpress.XtraBars.Bar();
             this.barEdit = new DevExpress.XtraBars.BarButtonItem();
+            this.barAddnew = new DevExpress.XtraBars.BarButtonItem { Caption = "Thêm mới / Add new", Name = "barAddnew" };
             this.barFilter = new DevExpress.XtraBars.BarEditItem();
             this.cbFilter = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
             this.barFilterButton = new DevExpress.XtraBars.BarButtonItem();
@@ -250,6 +251,7 @@ namespace PatientMan.Forms
             this.BeginDate,
             this.EndDate,
             this.Printing,
+            this.barAddnew,
             this.barEdit});
             this.barManager.LargeImages = this.imageList;
             this.barManager.MainMenu = this.bar2;
@@ -266,6 +268,7 @@ namespace PatientMan.Forms
             this.bar2.DockRow = 0;
             this.bar2.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar2.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barAddnew),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barEdit, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(this.barFilter),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barFilterButton, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
@@ -285,6 +288,7 @@ namespace PatientMan.Forms
             this.barEdit.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("barEdit.LargeGlyph")));
             this.barEdit.Name = "barEdit";
             this.barEdit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barEdit_ItemClick);
+            this.barAddnew.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Addnew_Click);
             // 
             // barFilter
             // 
@@ -478,5 +482,6 @@ namespace PatientMan.Forms
         private DevExpress.XtraGrid.Columns.GridColumn No;
         private DevExpress.XtraBars.BarButtonItem Printing;
         private DevExpress.XtraBars.BarButtonItem barEdit;
+        private DevExpress.XtraBars.BarButtonItem barAddnew;
     }
 }
