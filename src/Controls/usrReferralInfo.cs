@@ -158,6 +158,8 @@ namespace PatientMan.Controls
             {
                 var frmInfo = (frmPatientInfo) ParentForm;
                 var patient = frmInfo.usrExamInfo.PatientInfor;
+                // FillDeathDate saved the date through another instance: read it back so that clearing it is a change.
+                adapter.FetchEntity(patient);
                 patient.DeathDate = null;
                 adapter.SaveEntity(patient, true, true);
             }

@@ -95,7 +95,7 @@ namespace PatientMan.Forms
         private void Save_ItemClick(object sender, ItemClickEventArgs e)
         {
             SaveRecord();
-            Delete.Enabled = true; r.Enabled = true; Adnew.Enabled = true; Cancel.Enabled = false; Save.Enabled = false;
+            Delete.Enabled = true; r.Enabled = true; Adnew.Enabled = true; Print.Enabled = true; Cancel.Enabled = false; Save.Enabled = false;
         }
 
         private void Print_ItemClick(object sender, ItemClickEventArgs e)

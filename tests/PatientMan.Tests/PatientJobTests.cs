@@ -57,6 +57,8 @@ namespace PatientMan.Tests
             }, steps, box);
         }
 
+        static Control U(frmPatientInfo info, string control) { return UiHelper.Field<Control>(info, control); }
+
         static void Bar(frmPatientInfo info, string item) { UiHelper.Click(UiHelper.Field<BarItem>(info, item)); }
 
         static void Tab(frmPatientInfo info, string page)
@@ -227,6 +229,194 @@ namespace PatientMan.Tests
             Assert.Equal(new short?[] { 1, 1, null }, exams.Select(e => e.IsClinic));
             Assert.Equal(new short?[] { 2, 3, null }, exams.Select(e => e.ClinicStage));
             Assert.Equal(51.0, Convert.ToDouble(exams[1].Weight));
+        }
+
+        static string[] LogLines()
+        {
+            string file = System.IO.Path.Combine(Application.StartupPath, "Logs", DateTime.Today.ToString("MM-yyyy") + ".txt");
+            return System.IO.File.Exists(file) ? System.IO.File.ReadAllLines(file) : new string[0];
+        }
+
+        /// <summary>The text a grid shows in a row for a field.</summary>
+        static string Shown(frmPatientInfo info, string grid, int row, string field)
+        {
+            var cells = UiHelper.Descendants(UiHelper.Field<GridControl>(info, grid)).OfType<DataGridView>().First();
+            return (string)cells.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == field).FormattedValue;
+        }
+
+        [Fact]
+        public void LabTestsAddEditDeleteAndLog()
+        {
+            TestData.FreshDatabase();
+            SavePatient("L1");
+            var d = new DateTime(2021, 7, 1);
+            int logged = LogLines().Length;
+            string shownTest = null;
+            OnRecord("L1", info =>
+            {
+                Tab(info, "PagePreClinic");
+                Bar(info, "Adnew");
+                Enter(U(info, "usrPreClinicInfo"), "Testid", "01", "TestDate", d, "QuantityResult", "320");
+                Bar(info, "Save");
+                Bar(info, "Adnew");
+                Enter(U(info, "usrPreClinicInfo"), "Testid", "02", "QuantityResult", "1000");
+                Bar(info, "Save");
+                var grid = UiHelper.Field<GridControl>(info, "grdPreClinicInfo");
+                grid.MainView.FocusedRowHandle = 0;
+                shownTest = Shown(info, "grdPreClinicInfo", 0, "Testid");
+                Bar(info, "r");
+                Enter(U(info, "usrPreClinicInfo"), "QuantityResult", "280");
+                Bar(info, "Save");
+                grid.MainView.FocusedRowHandle = 1;
+                Bar(info, "Delete");
+            });
+            var lab = All<TblPreClinicsInfoEntity>().Single();
+            Assert.Equal("01", lab.Testid);
+            Assert.Equal(d, lab.TestDate);
+            Assert.Equal(280.0, Convert.ToDouble(lab.QuantityResult));
+            Assert.Equal("CD4 count", shownTest);
+            var lines = LogLines().Skip(logged).Select(l => l.Split(';')).ToList();
+            Assert.Equal(new[] { "Add", "Add", "Edit", "Delete" }, lines.Select(l => l[3]));
+            Assert.All(lines, l => Assert.Equal("L1;PreClinic", l[1] + ";" + l[2]));
+            Assert.Equal(lab.UniqueKey, lines[2][0]);
+        }
+
+        /// <summary>Adds treatment episodes (treatment, regimen, start) on the Treatment tab; returns the ARV start the General tab then shows.</summary>
+        static object AddTreatments(string id, params object[] episodes)
+        {
+            object shown = null;
+            OnRecord(id, info =>
+            {
+                Tab(info, "PageTreatment");
+                for (int i = 0; i < episodes.Length; i += 3)
+                {
+                    Bar(info, "Adnew");
+                    Enter(info.usrTreatment, "TreatmentID", episodes[i], "Regimenid", episodes[i + 1], "TreatmentSdate", episodes[i + 2]);
+                    Bar(info, "Save");
+                }
+                shown = UiHelper.Field<BaseEdit>(info.usrPatientInfo, "DateofARV").EditValue;
+            });
+            return shown;
+        }
+
+        [Fact]
+        public void FirstArvEpisodeSetsPatientsArvStart()
+        {
+            TestData.FreshDatabase();
+            SavePatient("T1");
+            var d = new DateTime(2021, 8, 2);
+            object shown = AddTreatments("T1", "03", null, d, "01", "02", d.AddDays(10), "01", "04", d.AddDays(100));
+            var p = All<TblPatientEntity>().Single();
+            Assert.Equal(d.AddDays(10), p.DateofArv);
+            Assert.Equal("02", p.Regimenid);
+            Assert.Equal(d.AddDays(10), shown);
+            Assert.Equal(new[] { "03", "01", "01" }, All<TblTreatmentInfoEntity>().OrderBy(t => t.TreatmentSdate).Select(t => t.TreatmentId));
+        }
+
+        [Fact]
+        public void ArvStartIsKeptForPatientsTreatedBeforeOrWithoutArv()
+        {
+            TestData.FreshDatabase();
+            SavePatient("T2", 1);
+            SavePatient("T3");
+            var d = new DateTime(2021, 8, 2);
+            AddTreatments("T2", "01", "02", d);
+            AddTreatments("T3", "03", null, d);
+            Assert.All(All<TblPatientEntity>(), p => { Assert.Null(p.DateofArv); Assert.Equal("", p.Regimenid); });
+            Assert.Equal(2, All<TblTreatmentInfoEntity>().Count);
+        }
+
+        static readonly DateTime D = new DateTime(2021, 9, 1);
+
+        /// <summary>A patient with visits on D and D+30, an ARV episode from D and an INH one from D+5.</summary>
+        static void SaveTreatedPatient(string id)
+        {
+            SavePatient(id);
+            var adapter = new DataAccessAdapter(SettingInfo.Constr);
+            adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = id + "e0", PatientId = id, ExamDate = D, ReExamDate = D.AddDays(30), IsClinic = 0 });
+            adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = id + "e1", PatientId = id, ExamDate = D.AddDays(30), ReExamDate = D.AddDays(60), IsClinic = 0 });
+            adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = id + "t0", PatientId = id, TreatmentId = "01", Regimenid = "01", TreatmentSdate = D });
+            adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = id + "t1", PatientId = id, TreatmentId = "03", TreatmentSdate = D.AddDays(5) });
+        }
+
+        /// <summary>Records an end of care of the type on the day after D, on the Referral tab, then does more steps there.</summary>
+        static List<string> EndCare(string id, string type, int day, Action<frmPatientInfo> more = null)
+        {
+            return OnRecord(id, info =>
+            {
+                Tab(info, "PageReferral");
+                Bar(info, "Adnew");
+                Enter(U(info, "usrReferralInfo"), "TypeID", type, "EndDate", D.AddDays(day));
+                Bar(info, "Save");
+                more?.Invoke(info);
+            });
+        }
+
+        [Fact]
+        public void EndOfCareClosesLastVisitAndArvAndDeleteReopensThem()
+        {
+            TestData.FreshDatabase();
+            SaveTreatedPatient("R1");
+            EndCare("R1", "10", 45);
+            var exam = All<TblExaminationInfoEntity>().Single(e => e.UniqueKey == "R1e1");
+            Assert.Equal(D.AddDays(45), exam.EndExamDate);
+            Assert.Equal("10", exam.ReasonEnd);
+            var arv = All<TblTreatmentInfoEntity>().Single(t => t.UniqueKey == "R1t0");
+            Assert.Equal(D.AddDays(45), arv.TreatmentEdate);
+            Assert.Equal("10", arv.ReasonId);
+            Assert.Null(All<TblExaminationInfoEntity>().Single(e => e.UniqueKey == "R1e0").EndExamDate);
+            Assert.Null(All<TblTreatmentInfoEntity>().Single(t => t.UniqueKey == "R1t1").TreatmentEdate);
+            Assert.Equal("10", All<TblReferralsToEntity>().Single().TypeId);
+
+            OnRecord("R1", info => { Tab(info, "PageReferral"); Bar(info, "Delete"); });
+            Assert.Empty(All<TblReferralsToEntity>());
+            Assert.All(All<TblExaminationInfoEntity>(), e => { Assert.Null(e.EndExamDate); Assert.Equal("", e.ReasonEnd); });
+            Assert.All(All<TblTreatmentInfoEntity>(), t => { Assert.Null(t.TreatmentEdate); Assert.Equal("", t.ReasonId); });
+        }
+
+        [Fact]
+        public void DeathSetsDeathDateAndItsDeleteClearsIt()
+        {
+            TestData.FreshDatabase();
+            SaveTreatedPatient("R2");
+            DateTime? afterSave = null;
+            EndCare("R2", "11", 20, info =>
+            {
+                afterSave = All<TblPatientEntity>().Single().DeathDate;
+                Bar(info, "Delete");
+            });
+            Assert.Equal(D.AddDays(20), afterSave);
+            Assert.Null(All<TblPatientEntity>().Single().DeathDate);
+            Assert.Null(All<TblExaminationInfoEntity>().Single(e => e.UniqueKey == "R2e0").EndExamDate);
+        }
+
+        [Fact]
+        public void EndBeforeAnyVisitClosesNothingAndSaysSo()
+        {
+            TestData.FreshDatabase();
+            SaveTreatedPatient("R3");
+            var boxes = EndCare("R3", "10", -3);
+            Assert.Equal(2, boxes.Count);
+            Assert.Single(All<TblReferralsToEntity>());
+            Assert.All(All<TblExaminationInfoEntity>(), e => Assert.Null(e.EndExamDate));
+            Assert.All(All<TblTreatmentInfoEntity>(), t => Assert.Null(t.TreatmentEdate));
+        }
+
+        [Fact]
+        public void PrintOfMoveShowsTransferLetter()
+        {
+            TestData.FreshDatabase();
+            SaveTreatedPatient("R4");
+            string letter = null;
+            EndCare("R4", "09", 40, info =>
+            {
+                Bar(info, "Print");
+                var form = UiHelper.OpenForm<frmReferralForm>();
+                letter = form == null ? null : UiHelper.Descendants(form).OfType<RichTextBox>().Single().Text;
+            });
+            Assert.Contains("Pham R4", letter);
+            Assert.Contains(D.AddDays(40).ToString("dd/MM/yyyy"), letter);
+            Assert.Equal("09", All<TblTreatmentInfoEntity>().Single(t => t.UniqueKey == "R4t0").ReasonId);
         }
 
         [Fact]
