@@ -265,6 +265,7 @@ namespace PatientMan.Forms
                 // collection.
                 adapter.DeleteEntity(tic);
             }
+            else e.Cancel = true;
 
        }
 

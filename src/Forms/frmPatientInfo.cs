@@ -575,10 +575,8 @@ namespace PatientMan.Forms
                         child.UniqueKey = Guid.NewGuid().ToString("N");
                     }
                 }
-                // This call sits inside the pregnancy loop, so the whole pregnancy collection is
-                // saved once per pregnancy, and children of later pregnancies get their keys only
-                // after earlier saves have run. With no pregnancies nothing is saved at all.
-                adapter.SaveEntityCollection(PatientInfo.TblPregnanceInfos, true, true);
+                // Each pregnancy is saved with its children once they all have keys.
+                adapter.SaveEntity(preg, true, true);
             }
         }
 

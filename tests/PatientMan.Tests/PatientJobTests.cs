@@ -420,6 +420,90 @@ namespace PatientMan.Tests
         }
 
         [Fact]
+        public void ReferralsToServicesAddEditDelete()
+        {
+            TestData.FreshDatabase();
+            SavePatient("S1");
+            string[] shown = null;
+            OnRecord("S1", info =>
+            {
+                Tab(info, "ReferralService");
+                foreach (int i in new[] { 0, 1 })
+                {
+                    Bar(info, "Adnew");
+                    Enter(U(info, "usrReferralService"), "ReferralDate", D.AddDays(i), "Provinceid", "01", "AgencyTypeID", "0" + (i + 2), "ReferralAgency", "Agency " + i, "Status", (short)1);
+                    Bar(info, "Save");
+                }
+                shown = new[] { "ReferralDate", "ProvinceId", "AgencyTypeId", "ReferralAgency" }.Select(f => Shown(info, "grdReferralService", 1, f)).ToArray();
+                UiHelper.Field<GridControl>(info, "grdReferralService").MainView.FocusedRowHandle = 0;
+                Bar(info, "r");
+                Enter(U(info, "usrReferralService"), "ReferralAgency", "Agency 0b");
+                Bar(info, "Save");
+                UiHelper.Field<GridControl>(info, "grdReferralService").MainView.FocusedRowHandle = 1;
+                Bar(info, "Delete");
+            });
+            Assert.Equal(new[] { D.AddDays(1).ToShortDateString(), "Hà Nội", "Health centre", "Agency 1" }, shown);
+            var r = All<TblReferraltoServiceEntity>().Single();
+            Assert.Equal("Agency 0b", r.ReferralAgency);
+            Assert.Equal("02", r.AgencyTypeId);
+            Assert.Equal((short)1, r.Status);
+            Assert.Equal("S1", r.PatientId);
+        }
+
+        /// <summary>Pane pane of a grid (0 the rows, 1 the focused row's details): as a user, focus it and type values into its focused row's cells,
+        /// after pressing the navigator's button first when one is given.</summary>
+        static void InGrid(frmPatientInfo info, string grid, int pane, string button, params object[] fieldValues)
+        {
+            var control = UiHelper.Field<GridControl>(info, grid);
+            var cells = UiHelper.Descendants(control).OfType<DataGridView>().ElementAt(pane);
+            typeof(Control).GetMethod("OnEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(cells, new object[] { EventArgs.Empty });
+            if (button != null)
+                UiHelper.Descendants(control).OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == button).PerformClick();
+            int row = ((CurrencyManager)cells.BindingContext[cells.DataSource]).Position;
+            for (int i = 0; i < fieldValues.Length; i += 2)
+                cells.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == (string)fieldValues[i]).Value = fieldValues[i + 1];
+        }
+
+        [Fact]
+        public void PregnanciesAndChildrenSaveAndDeleteChild()
+        {
+            TestData.FreshDatabase();
+            SavePatient("G1");
+            OnRecord("G1", info =>
+            {
+                Tab(info, "PagePregnance");
+                foreach (int i in new[] { 0, 1 })
+                {
+                    Bar(info, "Adnew");
+                    InGrid(info, "grdPregnance", 0, null, "PregnanceDate", D.AddDays(100 * i), "EstimatedDelivery", D.AddDays(100 * i + 200));
+                    InGrid(info, "grdPregnance", 1, "+", "ChildId", "K" + i, "ChildName", "Be " + i);
+                    Bar(info, "Save");
+                }
+                Bar(info, "r");
+                InGrid(info, "grdPregnance", 1, "+", "ChildId", "K2", "ChildName", "Be 2");
+                Bar(info, "Save");
+            });
+            var pregs = All<TblPregnanceInfoEntity>().OrderBy(g => g.PregnanceDate).ToList();
+            Assert.Equal(new DateTime?[] { D.AddDays(200), D.AddDays(300) }, pregs.Select(g => g.EstimatedDelivery));
+            var children = All<TblChildEntity>().OrderBy(c => c.ChildId).ToList();
+            Assert.Equal(new[] { "K0", "K1", "K2" }, children.Select(c => c.ChildId));
+            Assert.Equal(new[] { pregs[0].UniqueKey, pregs[1].UniqueKey, pregs[1].UniqueKey }, children.Select(c => c.PreganceId));
+            Assert.All(children, c => Assert.Equal(32, c.UniqueKey.Length));
+
+            var shown = new List<int>();
+            foreach (var answer in new[] { DialogResult.Cancel, DialogResult.OK })
+                OnRecord("G1", info =>
+                {
+                    Tab(info, "PagePregnance");
+                    UiHelper.Field<GridControl>(info, "grdPregnance").MainView.FocusedRowHandle = 1;
+                    InGrid(info, "grdPregnance", 1, "\u2212");
+                    shown.Add(UiHelper.Descendants(UiHelper.Field<GridControl>(info, "grdPregnance")).OfType<DataGridView>().ElementAt(1).Rows.Count);
+                }, answer);
+            Assert.Equal(new[] { 3, 2 }, shown);
+            Assert.Equal(new[] { "K0", "K2" }, All<TblChildEntity>().OrderBy(c => c.ChildId).Select(c => c.ChildId));
+        }
+
+        [Fact]
         public void Scratch()
         {
             TestData.FreshDatabase();

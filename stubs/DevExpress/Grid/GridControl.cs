@@ -340,7 +340,12 @@ namespace DevExpress.XtraGrid
         internal void AddRow()
         {
             CurrencyManager m = Manager;
-            if (m != null && view.Behavior.Editable && view.Behavior.AllowAddRows != DefaultBoolean.False) m.AddNew();
+            if (m == null || !view.Behavior.Editable || view.Behavior.AllowAddRows == DefaultBoolean.False) return;
+            // The new-row line is lifted meanwhile, as in DeleteFocusedRow: moving onto it would add a second row.
+            bool adding = Grid.AllowUserToAddRows;
+            Grid.AllowUserToAddRows = false;
+            m.AddNew();
+            Grid.AllowUserToAddRows = adding;
         }
 
         // A cell whose column has an editor is edited with that editor laid over the cell; leaving it writes the value to the row.
