@@ -366,9 +366,6 @@ namespace PatientMan.Forms
             usrClinlicInfo.ClinicInfos = PatientInfo.TblExaminationInfos;
             usrTreatment.TreatmentInfos = PatientInfo.TblTreatmentInfos;
             usrReferralInfo.ReferralInfos = PatientInfo.TblReferralsTos;
-            // Unlike LoadData, the referral-service control is given its collection here but its
-            // BindingData is not called, and the pregnancy grid is not rebound, so it keeps
-            // showing the previous patient's pregnancies.
             usrReferralService.ReferralService = PatientInfo.TblReferraltoServices;
             usrDiary.Diary = PatientInfo.TblDiaries;
 
@@ -380,6 +377,7 @@ namespace PatientMan.Forms
             usrTreatment.BindingData();
             usrReferralInfo.BindingData();
             usrDiary.BindingData();
+            usrReferralService.BindingData();
 
             usrPreClinicInfo.LoadLibrary();
 
@@ -398,6 +396,7 @@ namespace PatientMan.Forms
             grdReferralInfo.DataSource = PatientInfo.TblReferralsTos;
             grdReferralService.DataSource = PatientInfo.TblReferraltoServices;
             grdDiary.DataSource = PatientInfo.TblDiaries;
+            grdPregnance.DataSource = PatientInfo.TblPregnanceInfos;
 
             // Only the general-details editor is opened for input; the other tabs stay as they
             // were until their own New action.

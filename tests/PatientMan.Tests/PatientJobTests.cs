@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Datalib.DatabaseSpecific;
@@ -17,13 +16,6 @@ namespace PatientMan.Tests
 {
     public class PatientJobTests
     {
-        static void Shot(string name)
-        {
-            for (int i = 0; i < 5; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-            System.IO.Directory.CreateDirectory("/tmp/wt5shots");
-            System.Diagnostics.Process.Start("import", "-window root /tmp/wt5shots/" + name + ".png").WaitForExit();
-        }
-
         /// <summary>Opens the lists screen from the main window, runs open there (which shows a record) and does steps on the record.
         /// Boxes the steps raise are answered with box; returns their captions.</summary>
         static List<string> OnLists(Action<frmPatientLists> open, Action<frmPatientInfo> steps, DialogResult box = DialogResult.OK)
@@ -34,15 +26,21 @@ namespace PatientMan.Tests
             var lists = UiHelper.OpenForm<frmPatientLists>();
             int state = 0;
             var seen = new List<string>();
-            UiHelper.Answering(f =>
+            try
             {
-                var info = f as frmPatientInfo;
-                if (info == null) { seen.Add(f.Text); return box; }
-                if (state == 1) return DialogResult.None;
-                if (state == 0) { state = 1; steps(info); state = 2; }
-                return DialogResult.Cancel;
-            }, () => open(lists));
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                UiHelper.Answering(f =>
+                {
+                    var info = f as frmPatientInfo;
+                    if (info == null) { seen.Add(f.Text); return box; }
+                    if (state == 1) return DialogResult.None;
+                    if (state == 0) { state = 1; steps(info); state = 2; }
+                    return DialogResult.Cancel;
+                }, () => open(lists));
+            }
+            finally
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+            }
             return seen;
         }
 
@@ -82,24 +80,35 @@ namespace PatientMan.Tests
         }
 
         [Fact]
-        public void RegisterNewPatientFromListsAddsFirstTreatment()
+        public void RegisterPatientsFromListsOnlyCurrentRegimenAddsArvEpisode()
         {
             TestData.FreshDatabase();
             var reg = new DateTime(2022, 5, 6);
-            var boxes = OnLists(lists => UiHelper.Click(UiHelper.Field<BarItem>(lists, "barAddnew")), info =>
+            var shown = new List<int>();
+            foreach (int i in new[] { 1, 2 })
             {
-                Enter(info.usrPatientInfo, "PatientId", "N1", "PatientName", "Le Van C", "Sex", (short)1, "BirthYear", 1985, "DateofRegistration", reg, "CurrRegimen", "01");
-                Bar(info, "Save");
-            });
-            Assert.Empty(boxes);
-            var p = All<TblPatientEntity>().Single();
-            Assert.Equal("N1", p.PatientId);
-            Assert.Equal("Le Van C", p.PatientName);
+                var boxes = OnLists(lists => UiHelper.Click(UiHelper.Field<BarItem>(lists, "barAddnew")), info =>
+                {
+                    Enter(info.usrPatientInfo, "PatientId", "N" + i, "PatientName", "Le Van " + i, "Sex", (short)1, "BirthYear", 1985, "CurrRegimen", i == 1 ? "01" : null);
+                    Bar(info, "Save");
+                    Bar(info, "r");
+                    Enter(info.usrPatientInfo, "DateofRegistration", reg);
+                    Bar(info, "Save");
+                    Tab(info, "ReferralService");
+                    Bar(info, "Adnew");
+                    Enter(U(info, "usrReferralService"), "ReferralDate", reg, "ReferralAgency", "Agency " + i);
+                    Bar(info, "Save");
+                    Tab(info, "PagePregnance");
+                    Bar(info, "Adnew");
+                    shown.Add(UiHelper.Field<GridControl>(info, "grdPregnance").MainView.RowCount);
+                });
+                Assert.Single(boxes);
+            }
+            Assert.Equal(new[] { "Le Van 1", "Le Van 2" }, All<TblPatientEntity>().OrderBy(p => p.PatientId).Select(p => p.PatientName));
             var t = All<TblTreatmentInfoEntity>().Single();
-            Assert.Equal("N1", t.PatientId);
-            Assert.Equal("01", t.TreatmentId);
-            Assert.Equal("01", t.Regimenid);
-            Assert.Equal(reg, t.TreatmentSdate);
+            Assert.Equal("N1;01;01;" + reg, t.PatientId + ";" + t.TreatmentId + ";" + t.Regimenid + ";" + t.TreatmentSdate);
+            Assert.Equal(new[] { "N1 Agency 1", "N2 Agency 2" }, All<TblReferraltoServiceEntity>().Select(r => r.PatientId + " " + r.ReferralAgency).OrderBy(r => r));
+            Assert.Equal(new[] { 1, 1 }, shown);
         }
 
         [Fact]
@@ -504,34 +513,39 @@ namespace PatientMan.Tests
         }
 
         [Fact]
-        public void Scratch()
+        public void DiaryEventsAddEditDeleteAndLog()
         {
             TestData.FreshDatabase();
-            var adapter = new DataAccessAdapter(SettingInfo.Constr);
-            PatientRecordTests.SaveFullPatient(adapter, "P1");
-            var main = new frmMain();
-            main.Show();
-            UiHelper.Click(UiHelper.Field<BarItem>(main, "barPatientLists"));
-            var lists = UiHelper.OpenForm<frmPatientLists>();
-            var grid = UiHelper.Field<GridControl>(lists, "grdClients");
-            bool done = false;
-            UiHelper.Answering(f =>
+            SavePatient("Y1");
+            int logged = LogLines().Length;
+            bool reasonShown = false;
+            OnRecord("Y1", info =>
             {
-                var info = f as frmPatientInfo;
-                if (info == null || done) return DialogResult.OK;
-                done = true;
-                info.Size = new Size(1100, 800);
-                var tabs = UiHelper.Field<XtraTabControl>(info, "PatientTab");
-                foreach (XtraTabPage page in tabs.TabPages)
+                Tab(info, "Followup");
+                var diary = U(info, "usrDiary");
+                foreach (int i in new[] { 0, 1 })
                 {
-                    tabs.SelectedTabPage = page;
-                    Application.DoEvents();
-                    Shot(page.Name);
+                    Bar(info, "Adnew");
+                    Enter(diary, "EventDate", D.AddDays(i), "Result", "4", "Reason", "Far away " + i);
+                    reasonShown = UiHelper.Field<Control>(diary, "boxReason").Visible;
+                    Bar(info, "Save");
                 }
-                return DialogResult.Cancel;
-            }, () => UiHelper.DoubleClickRow(grid, 0));
-            lists.Close();
-            main.Close();
+                UiHelper.Field<GridControl>(info, "grdDiary").MainView.FocusedRowHandle = 0;
+                Bar(info, "r");
+                Enter(diary, "Result", "5", "OtherResult", "Phoned");
+                Bar(info, "Save");
+                UiHelper.Field<GridControl>(info, "grdDiary").MainView.FocusedRowHandle = 1;
+                Bar(info, "Delete");
+            });
+            Assert.True(reasonShown);
+            var e = All<TblDiaryEntity>().Single();
+            Assert.Equal(D, e.EventDate);
+            Assert.Equal("5", e.Result);
+            Assert.Equal("Phoned", e.OtherResult);
+            var lines = LogLines().Skip(logged).Select(l => l.Split(';')).ToList();
+            Assert.Equal(new[] { "Add", "Add", "Edit", "Delete" }, lines.Select(l => l[3]));
+            Assert.All(lines, l => Assert.Equal("Y1;Diary", l[1] + ";" + l[2]));
+            Assert.Equal(e.UniqueKey, lines[2][0]);
         }
     }
 }
