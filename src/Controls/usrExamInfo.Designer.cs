@@ -145,12 +145,14 @@ namespace PatientMan.Controls
             this.lblStatus.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblStatus.Appearance.Font")));
             resources.ApplyResources(this.lblStatus, "lblStatus");
             this.lblStatus.Name = "lblStatus";
+            this.lblStatus.Click += new System.EventHandler(this.lblStatus_Click);
             // 
             // labelObey
             // 
             this.labelObey.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("labelObey.Appearance.Font")));
             resources.ApplyResources(this.labelObey, "labelObey");
             this.labelObey.Name = "labelObey";
+            this.labelObey.Click += new System.EventHandler(this.labelObey_Click);
             // 
             // labelControl3
             // 

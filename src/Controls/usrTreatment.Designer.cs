@@ -113,7 +113,7 @@ namespace PatientMan.Controls
             this.TreatmentID.Properties.DisplayMember = "VTreatmentDes";
             this.TreatmentID.Properties.NullText = resources.GetString("TreatmentID.Properties.NullText");
             this.TreatmentID.Properties.ValueMember = "TreatmentId";
-            this.TreatmentID.EditValueChanged += new System.EventHandler(this.TreatmentID_EditValueChanged_1);
+            this.TreatmentID.EditValueChanged += new System.EventHandler(this.TreatmentID_EditValueChanged);
             // 
             // tblTreatmentEntityBindingSource
             // 

@@ -196,7 +196,9 @@ namespace PatientMan.Tests
                 foreach (int day in new[] { 0, 33, 60, 91 })
                 {
                     Bar(info, "Adnew");
-                    Enter(info.usrExamInfo, "ExamDate", d.AddDays(day), "ReExamDate", d.AddDays(day + 30));
+                    Enter(info.usrExamInfo, "ExamDate", d.AddDays(day), "ReExamDate", d.AddDays(day + 30), "Status", (short)2, "TreatmentFollow", (short)1);
+                    foreach (string label in new[] { "lblStatus", "labelObey" })
+                        typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(UiHelper.Field<Control>(info.usrExamInfo, label), new object[] { EventArgs.Empty });
                     Bar(info, "Save");
                 }
                 Bar(info, "Adnew");
@@ -208,6 +210,7 @@ namespace PatientMan.Tests
             Assert.Equal(new short?[] { null, 3, -3, 1 }, exams.Select(e => e.DayDiff));
             Assert.Equal(new short?[] { null, 3, 2, 3 }, exams.Select(e => e.Status));
             Assert.Equal("2", exams[3].LateTimes);
+            Assert.All(exams, e => Assert.Null(e.TreatmentFollow));
         }
 
         [Fact]
@@ -290,10 +293,11 @@ namespace PatientMan.Tests
             Assert.Equal(lab.UniqueKey, lines[2][0]);
         }
 
-        /// <summary>Adds treatment episodes (treatment, regimen, start) on the Treatment tab; returns the ARV start the General tab then shows.</summary>
-        static object AddTreatments(string id, params object[] episodes)
+        /// <summary>Adds treatment episodes (treatment, regimen, start) on the Treatment tab; returns the ARV start the General tab
+        /// then shows, the treatment grid's second row and whether the regimen box shows.</summary>
+        static object[] AddTreatments(string id, params object[] episodes)
         {
-            object shown = null;
+            object[] shown = null;
             OnRecord(id, info =>
             {
                 Tab(info, "PageTreatment");
@@ -303,7 +307,9 @@ namespace PatientMan.Tests
                     Enter(info.usrTreatment, "TreatmentID", episodes[i], "Regimenid", episodes[i + 1], "TreatmentSdate", episodes[i + 2]);
                     Bar(info, "Save");
                 }
-                shown = UiHelper.Field<BaseEdit>(info.usrPatientInfo, "DateofARV").EditValue;
+                shown = new object[] { UiHelper.Field<BaseEdit>(info.usrPatientInfo, "DateofARV").EditValue,
+                    episodes.Length < 6 ? null : Shown(info, "grdTreatmentInfo", 1, "TreatmentId") + ", " + Shown(info, "grdTreatmentInfo", 1, "Regimenid"),
+                    UiHelper.Field<Control>(info.usrTreatment, "Regimenid").Visible };
             });
             return shown;
         }
@@ -314,11 +320,11 @@ namespace PatientMan.Tests
             TestData.FreshDatabase();
             SavePatient("T1");
             var d = new DateTime(2021, 8, 2);
-            object shown = AddTreatments("T1", "03", null, d, "01", "02", d.AddDays(10), "01", "04", d.AddDays(100));
+            object[] shown = AddTreatments("T1", "03", null, d, "01", "02", d.AddDays(10), "01", "04", d.AddDays(100));
             var p = All<TblPatientEntity>().Single();
             Assert.Equal(d.AddDays(10), p.DateofArv);
             Assert.Equal("02", p.Regimenid);
-            Assert.Equal(d.AddDays(10), shown);
+            Assert.Equal(new object[] { d.AddDays(10), "ARV treatment, AZT + 3TC + NVP", true }, shown);
             Assert.Equal(new[] { "03", "01", "01" }, All<TblTreatmentInfoEntity>().OrderBy(t => t.TreatmentSdate).Select(t => t.TreatmentId));
         }
 
@@ -330,7 +336,7 @@ namespace PatientMan.Tests
             SavePatient("T3");
             var d = new DateTime(2021, 8, 2);
             AddTreatments("T2", "01", "02", d);
-            AddTreatments("T3", "03", null, d);
+            Assert.False((bool)AddTreatments("T3", "03", null, d)[2]);
             Assert.All(All<TblPatientEntity>(), p => { Assert.Null(p.DateofArv); Assert.Equal("", p.Regimenid); });
             Assert.Equal(2, All<TblTreatmentInfoEntity>().Count);
         }
