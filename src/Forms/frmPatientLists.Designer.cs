@@ -49,7 +49,7 @@ namespace PatientMan.Forms
             this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.bar2 = new DevExpress.XtraBars.Bar();
             this.barEdit = new DevExpress.XtraBars.BarButtonItem();
-            this.barAddnew = new DevExpress.XtraBars.BarButtonItem { Caption = "Thêm mới / Add new", Name = "barAddnew" };
+            this.barAddnew = new DevExpress.XtraBars.BarButtonItem { Caption = "Add new", Name = "barAddnew" };
             this.barFilter = new DevExpress.XtraBars.BarEditItem();
             this.cbFilter = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
             this.barFilterButton = new DevExpress.XtraBars.BarButtonItem();
