@@ -53,7 +53,6 @@ namespace PatientMan
             string constr = keys["ConnectionString.MS Access (OleDb)"].Value;
             Constr = constr.Replace("{dbPassword}", dbPassword);
             BackupFolder = Path.Combine(Application.StartupPath, keys["BackupFolder"].Value);
-            Directory.CreateDirectory(BackupFolder);
             foreach (string part in constr.Split(';'))
             {
                 if (part.Trim().StartsWith("Data Source=", StringComparison.OrdinalIgnoreCase))

@@ -21,6 +21,36 @@ namespace PatientMan
             frm.Show();
         }
 
+        private void barClinics_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmClinics().Show();
+        }
+
+        private void barPreClinics_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmPreClinics().Show();
+        }
+
+        private void barTreatment_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmTreatment().Show();
+        }
+
+        private void barReferral_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmReferral().Show();
+        }
+
+        private void barLogBooks_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmLogBooks().Show();
+        }
+
+        private void barReports_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            new frmReports().Show();
+        }
+
         private void barSettings_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             new frmSettings().Show();

@@ -366,9 +366,6 @@ namespace PatientMan.Forms
             usrClinlicInfo.ClinicInfos = PatientInfo.TblExaminationInfos;
             usrTreatment.TreatmentInfos = PatientInfo.TblTreatmentInfos;
             usrReferralInfo.ReferralInfos = PatientInfo.TblReferralsTos;
-            // Unlike LoadData, the referral-service control is given its collection here but its
-            // BindingData is not called, and the pregnancy grid is not rebound, so it keeps
-            // showing the previous patient's pregnancies.
             usrReferralService.ReferralService = PatientInfo.TblReferraltoServices;
             usrDiary.Diary = PatientInfo.TblDiaries;
 
@@ -380,6 +377,7 @@ namespace PatientMan.Forms
             usrTreatment.BindingData();
             usrReferralInfo.BindingData();
             usrDiary.BindingData();
+            usrReferralService.BindingData();
 
             usrPreClinicInfo.LoadLibrary();
 
@@ -398,6 +396,7 @@ namespace PatientMan.Forms
             grdReferralInfo.DataSource = PatientInfo.TblReferralsTos;
             grdReferralService.DataSource = PatientInfo.TblReferraltoServices;
             grdDiary.DataSource = PatientInfo.TblDiaries;
+            grdPregnance.DataSource = PatientInfo.TblPregnanceInfos;
 
             // Only the general-details editor is opened for input; the other tabs stay as they
             // were until their own New action.
@@ -575,10 +574,8 @@ namespace PatientMan.Forms
                         child.UniqueKey = Guid.NewGuid().ToString("N");
                     }
                 }
-                // This call sits inside the pregnancy loop, so the whole pregnancy collection is
-                // saved once per pregnancy, and children of later pregnancies get their keys only
-                // after earlier saves have run. With no pregnancies nothing is saved at all.
-                adapter.SaveEntityCollection(PatientInfo.TblPregnanceInfos, true, true);
+                // Each pregnancy is saved with its children once they all have keys.
+                adapter.SaveEntity(preg, true, true);
             }
         }
 

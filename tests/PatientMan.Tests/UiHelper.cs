@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -76,6 +77,32 @@ namespace PatientMan.Tests
         public static T OpenForm<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().LastOrDefault();
+        }
+
+        /// <summary>Right-clicks a control (its context menu opens with the control as SourceControl) and picks a menu item by name.</summary>
+        public static void ContextMenuClick(Control control, string item)
+        {
+            Point p = control.PointToScreen(new Point(5, 5));
+            Message m = Message.Create(control.Handle, 0x007B, control.Handle, (IntPtr)((p.Y << 16) | p.X));
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { m });
+            control.ContextMenuStrip.Items[item].PerformClick();
+            control.ContextMenuStrip.Close();
+        }
+
+        /// <summary>The editor that a bar edit item shows on its bar, where a user picks its value.</summary>
+        public static DevExpress.XtraEditors.BaseEdit Editor(DevExpress.XtraBars.BarEditItem item)
+        {
+            return Field<System.Collections.Generic.List<DevExpress.XtraEditors.BaseEdit>>(item, "editors")[0];
+        }
+    
+        /// <summary>Answers a Save As dialog as a user who types path and presses Save; other boxes get OK.</summary>
+        public static DialogResult SaveAs(Form box, string path)
+        {
+            Button save = Descendants(box).OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+            if (save == null) return DialogResult.OK;
+            Descendants(box).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            save.PerformClick();
+            return DialogResult.OK;
         }
     }
 }
