@@ -188,7 +188,7 @@ namespace PatientMan.Tests
             UiHelper.Answering(f =>
             {
                 foreach (string[] e in edits) TypeCell(F<GridControl>(f, grid), e[0], e[1], e[2], e[3]);
-                F<ToolStripMenuItem>(f, "btnSave").PerformClick();
+                UiHelper.ContextMenuClick(F<GridControl>(f, grid), "btnSave");
                 return DialogResult.Cancel;
             }, () => UiHelper.Click(F<BarItem>(frm, item)));
         }
