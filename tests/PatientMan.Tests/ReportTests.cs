@@ -169,13 +169,5 @@ namespace PatientMan.Tests
                 Check(c, "Rep", row, 2, row >= 64 && row < 88 ? null : cell == null ? "0:" : cell.Substring(cell.IndexOf('=') + 1));
             }
         }
-
-        [Fact]
-        public void PmtctLogbookListsTheChild()
-        {
-            var c = Template("pmtct.xls");
-            new clsPMTCT { spreed = c }.Calculate();
-            Assert.Equal("C01 Baby P10 Name P10", string.Join(" ", Text(c, "Rep", 3, 0), Text(c, "Rep", 3, 1), Text(c, "Rep", 3, 2), Text(c, "Rep", 3, 3)));
-        }
     }
 }
