@@ -8,7 +8,7 @@ fi
 dotnet build tests/PatientMan.Tests/PatientMan.Tests.csproj -c Release -v q -nologo
 bin=tests/PatientMan.Tests/bin/Release/net48
 # The runner sits beside the program's files, so Application.StartupPath finds Settings.lorrinor and templates.
-cp -r ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/. "$bin/"
+cp -r "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/." "$bin/"
 export MONO_IOMAP=all
 set +e
 log=$(mktemp)
