@@ -166,7 +166,11 @@ namespace DevExpress.XtraSpreadsheet
 
         void Grow(int row, int column)
         {
-            while (grid.ColumnCount <= column) grid.Columns.Add("c" + grid.ColumnCount, ColumnName(grid.ColumnCount));
+            while (grid.ColumnCount <= column)
+            {
+                int c = grid.Columns.Add("c" + grid.ColumnCount, ColumnName(grid.ColumnCount));
+                grid.Columns[c].Width = Math.Max(grid.Columns[c].Width, (int)ActiveSheet.GetColumnWidthInPixels(c));
+            }
             if (grid.ColumnCount > 0 && grid.RowCount <= row) grid.RowCount = row + 1;
         }
 
