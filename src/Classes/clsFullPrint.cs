@@ -229,7 +229,7 @@ namespace PatientMan.Classes
         DistrictId = p.DistrictId,
         CommuneId = p.CommuneId,
         Referral = p.ReferralId != "01" ? "X" : "",
-        OutPatientTreatment = p.OutPatientTreatment.Value == 1 ? "X" : "",
+        OutPatientTreatment = p.OutPatientTreatment == 1 ? "X" : "",
         Delays = p.EndExamDate != null ? p.Delays.ToString() : "",
         CD4 = p.CD4,
         CD4Delays = p.EndExamDate != null ? p.CD4Delays : "",
