@@ -514,7 +514,7 @@ namespace PatientMan.Tests
                     InGrid(info, "grdPregnance", 1, "\u2212");
                     shown.Add(UiHelper.Descendants(UiHelper.Field<GridControl>(info, "grdPregnance")).OfType<DataGridView>().ElementAt(1).Rows.Count);
                 }, answer);
-            Assert.Equal(new[] { 3, 2 }, shown);
+            Assert.Equal(new[] { 2, 1 }, shown);
             Assert.Equal(new[] { "K0", "K2" }, All<TblChildEntity>().OrderBy(c => c.ChildId).Select(c => c.ChildId));
         }
 

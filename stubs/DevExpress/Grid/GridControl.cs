@@ -317,7 +317,9 @@ namespace DevExpress.XtraGrid
                 Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = c.Name, DataPropertyName = c.FieldName, HeaderText = c.GetCaption(), Tag = c, Width = c.Width > 0 ? c.Width : 100, SortMode = DataGridViewColumnSortMode.NotSortable });
             Grid.ReadOnly = !behavior.Editable;
             Grid.SelectionMode = behavior.Editable ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
-            Grid.AllowUserToAddRows = behavior.Editable && (behavior.AllowAddRows == DefaultBoolean.True || behavior.AllowAddRows == DefaultBoolean.Default && view.NewItemRowShown);
+            // Only a view with a new item row shows the new-row line (a card view adds through the navigator): Mono's grid adds a row to the list
+            // as soon as that line becomes current, where DevExpress adds none until the user types.
+            Grid.AllowUserToAddRows = behavior.Editable && behavior.AllowAddRows != DefaultBoolean.False && view.NewItemRowShown;
             Grid.AllowUserToDeleteRows = false;
             Grid.AutoSizeColumnsMode = view.AutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
         }
