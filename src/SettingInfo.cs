@@ -3,6 +3,7 @@ using System.Configuration;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
+using Datalib.DatabaseSpecific;
 using PatientMan.CommonClasses;
 
 namespace PatientMan
@@ -53,13 +54,7 @@ namespace PatientMan
             string constr = keys["ConnectionString.MS Access (OleDb)"].Value;
             Constr = constr.Replace("{dbPassword}", dbPassword);
             BackupFolder = Path.Combine(Application.StartupPath, keys["BackupFolder"].Value);
-            foreach (string part in constr.Split(';'))
-            {
-                if (part.Trim().StartsWith("Data Source=", StringComparison.OrdinalIgnoreCase))
-                {
-                    DatabaseFile = Path.Combine(Application.StartupPath, part.Trim().Substring("Data Source=".Length));
-                }
-            }
+            DatabaseFile = DataAccessAdapter.DataFile(constr);
         }
     }
 }

@@ -18,9 +18,15 @@ namespace Datalib.DatabaseSpecific
         /// a relative path is taken from the program's folder. The Jet database password has no SQLite counterpart and is not applied.</summary>
         public DataAccessAdapter(string connectionString)
         {
+            file = DataFile(connectionString);
+        }
+
+        /// <summary>The data file a connection string names.</summary>
+        public static string DataFile(string connectionString)
+        {
             string source = connectionString.Split(';').Select(part => part.Trim())
                 .First(part => part.StartsWith("Data Source=", StringComparison.OrdinalIgnoreCase)).Substring("Data Source=".Length);
-            file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, source.Replace('\\', Path.DirectorySeparatorChar));
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, source.Replace('\\', Path.DirectorySeparatorChar));
         }
 
         /// <summary>Opens the file; the first time in this run, a file without tables is given the schema.</summary>
