@@ -17,6 +17,7 @@ namespace PatientMan.Tests
         public void ProgramStartsShowsMainWindowAndEnds()
         {
             bool shown = false;
+            int open = Application.OpenForms.Count;
             EventHandler idle = (s, e) =>
             {
                 var main = Application.OpenForms.OfType<frmMain>().FirstOrDefault();
@@ -30,7 +31,7 @@ namespace PatientMan.Tests
             finally { Application.Idle -= idle; }
             Assert.True(shown);
             Assert.NotNull(SettingInfo.Constr);
-            Assert.Equal(0, Application.OpenForms.Count);
+            Assert.Equal(open, Application.OpenForms.Count);
         }
 
         [Fact]

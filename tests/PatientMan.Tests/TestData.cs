@@ -12,7 +12,10 @@ namespace PatientMan.Tests
         public static string FreshDatabase()
         {
             SettingInfo.InitInfo();
-            string file = Path.Combine(Path.GetTempPath(), "pm-" + Guid.NewGuid().ToString("N") + ".mdb");
+            // A folder of data files alone: Mono's file dialog, opened there by the settings test, can deadlock making
+            // thumbnails of the images that a shared temp folder may hold.
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "pm-tests")).FullName;
+            string file = Path.Combine(folder, "pm-" + Guid.NewGuid().ToString("N") + ".mdb");
             SettingInfo.Constr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file + ";User Id=admin;Password=;Jet OLEDB:Database password=";
             SettingInfo.DatabaseFile = file;
             return file;
