@@ -23,24 +23,10 @@ namespace PatientMan.Tests
             return new DataAccessAdapter(SettingInfo.Constr);
         }
 
-        /// <summary>Clicks a main window item and returns the screen it opened.</summary>
-        static T Open<T>(frmMain main, string item) where T : Form
-        {
-            UiHelper.Click(UiHelper.Field<BarItem>(main, item));
-            return UiHelper.OpenForm<T>();
-        }
-
         static string Column(GridControl grid, string field)
         {
             var view = grid.MainView;
             return string.Join(",", Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(UiHelper.Cell(view, i, field))));
-        }
-
-        static List<T> All<T>(DataAccessAdapter adapter) where T : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase2, new()
-        {
-            var rows = new EntityCollection<T>();
-            adapter.FetchEntityCollection(rows, null);
-            return rows.ToList();
         }
 
         /// <summary>Double-clicks a row and tells which patient and tab the record opened on ("" when none opened).</summary>
@@ -89,7 +75,7 @@ namespace PatientMan.Tests
             SavePatientsOfEveryList(adapter);
             var main = new frmMain();
             main.Show();
-            var lists = Open<frmPatientLists>(main, "barPatientLists");
+            var lists = UiHelper.Open<frmPatientLists>(main, "barPatientLists");
             var view = UiHelper.Field<GridControl>(lists, "grdClients").MainView;
             Func<string, bool> shown = field => view.Columns.Single(c => c.FieldName == field).Visible;
             var begin = UiHelper.Field<BarEditItem>(lists, "BeginDate");
@@ -137,10 +123,10 @@ namespace PatientMan.Tests
             adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = id + "e2", PatientId = id, ExamDate = Old.AddYears(1) });
         }
 
-        static string Ends(DataAccessAdapter adapter, string id)
+        static string Ends(string id)
         {
-            return string.Join(" ", All<TblTreatmentInfoEntity>(adapter).Where(t => t.PatientId == id).OrderBy(t => t.UniqueKey).Select(t => t.TreatmentEdate?.ToString("yyyy-MM-dd") + "/" + t.ReasonId)
-                .Concat(All<TblExaminationInfoEntity>(adapter).Where(e => e.PatientId == id).OrderBy(e => e.UniqueKey).Select(e => e.EndExamDate?.ToString("yyyy-MM-dd") + "/" + e.ReasonEnd)));
+            return string.Join(" ", TestData.All<TblTreatmentInfoEntity>().Where(t => t.PatientId == id).OrderBy(t => t.UniqueKey).Select(t => t.TreatmentEdate?.ToString("yyyy-MM-dd") + "/" + t.ReasonId)
+                .Concat(TestData.All<TblExaminationInfoEntity>().Where(e => e.PatientId == id).OrderBy(e => e.UniqueKey).Select(e => e.EndExamDate?.ToString("yyyy-MM-dd") + "/" + e.ReasonEnd)));
         }
 
         [Fact]
@@ -164,9 +150,9 @@ namespace PatientMan.Tests
             run();
 
             string old = Old.AddMonths(6).ToString("yyyy-MM-dd") + "/10 ";
-            Assert.Equal(old + Recent.ToString("yyyy-MM-dd") + "/09 / " + old + Recent.ToString("yyyy-MM-dd") + "/09", Ends(adapter, "A3"));
-            Assert.Equal(old + Recent.ToString("yyyy-MM-dd") + "/11 / " + old + Recent.ToString("yyyy-MM-dd") + "/11", Ends(adapter, "A4"));
-            Assert.Equal(old + "/ / " + old + "/", Ends(adapter, "A1"));
+            Assert.Equal(old + Recent.ToString("yyyy-MM-dd") + "/09 / " + old + Recent.ToString("yyyy-MM-dd") + "/09", Ends("A3"));
+            Assert.Equal(old + Recent.ToString("yyyy-MM-dd") + "/11 / " + old + Recent.ToString("yyyy-MM-dd") + "/11", Ends("A4"));
+            Assert.Equal(old + "/ / " + old + "/", Ends("A1"));
             lists.Close();
         }
 
@@ -178,7 +164,7 @@ namespace PatientMan.Tests
             PatientRecordTests.SaveFullPatient(adapter, "P2");
             var main = new frmMain();
             main.Show();
-            var clinics = Open<frmClinics>(main, "barClinics");
+            var clinics = UiHelper.Open<frmClinics>(main, "barClinics");
             var grid = UiHelper.Field<GridControl>(clinics, "grdClinicInfo");
             Assert.Equal("P1,P2", Column(grid, "PatientId"));
             var date = grid.MainView.Columns.Single(c => c.Name == "ClinicDate");
@@ -197,7 +183,7 @@ namespace PatientMan.Tests
             PatientRecordTests.SaveFullPatient(adapter, "P2");
             var main = new frmMain();
             main.Show();
-            var tests = Open<frmPreClinics>(main, "barPreClinics");
+            var tests = UiHelper.Open<frmPreClinics>(main, "barPreClinics");
             var grid = UiHelper.Field<GridControl>(tests, "grdPreClinicInfo");
             var view = grid.MainView;
             Func<string, string> shown = name => string.Join(",", Enumerable.Range(0, view.RowCount).Select(i =>
@@ -221,19 +207,19 @@ namespace PatientMan.Tests
             adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "k3", PatientId = "T3", TreatmentId = "03", TreatmentSdate = new DateTime(2019, 1, 1) });
             var main = new frmMain();
             main.Show();
-            var treatments = Open<frmTreatment>(main, "barTreatment");
+            var treatments = UiHelper.Open<frmTreatment>(main, "barTreatment");
             var grid = UiHelper.Field<GridControl>(treatments, "grdTreatmentInfo");
             Assert.Equal("T1,T1,T3", Column(grid, "PatientId"));
             Assert.Equal("T3:PageTreatment", OpenedRecord(grid, 2));
 
             Assert.Single(UiHelper.Answering(f => DialogResult.OK, () => UiHelper.Click(UiHelper.Field<BarItem>(treatments, "barAutoUpdate"))));
-            var patients = All<TblPatientEntity>(adapter).ToDictionary(p => p.PatientId);
+            var patients = TestData.All<TblPatientEntity>().ToDictionary(p => p.PatientId);
             Assert.Equal(new DateTime(2019, 1, 1), patients["T1"].DateofArv);
             Assert.Equal("01", patients["T1"].Regimenid);
             Assert.Equal(new DateTime(2016, 1, 1), patients["T2"].DateofArv);
             Assert.Equal("03", patients["T2"].Regimenid);
             Assert.Null(patients["T3"].DateofArv);
-            Assert.Equal(new DateTime(2017, 5, 5), All<TblTreatmentInfoEntity>(adapter).Single(t => t.PatientId == "T2").TreatmentSdate);
+            Assert.Equal(new DateTime(2017, 5, 5), TestData.All<TblTreatmentInfoEntity>().Single(t => t.PatientId == "T2").TreatmentSdate);
             treatments.Close();
             main.Close();
         }
@@ -259,19 +245,19 @@ namespace PatientMan.Tests
             var arv = new TblTreatmentInfoEntity("R3t"); adapter.FetchEntity(arv); arv.TreatmentEdate = d; arv.ReasonId = "10"; adapter.SaveEntity(arv);
             var main = new frmMain();
             main.Show();
-            var referrals = Open<frmReferral>(main, "barReferral");
+            var referrals = UiHelper.Open<frmReferral>(main, "barReferral");
             var grid = UiHelper.Field<GridControl>(referrals, "grdReferralInfo");
             Assert.Equal("R4,R1,R2", Column(grid, "PatientId"));
             Assert.Equal("R1:PageReferral", OpenedRecord(grid, 1));
 
             UiHelper.Click(UiHelper.Field<BarItem>(referrals, "barCorrect"));
             string end = d.ToString("yyyy-MM-dd");
-            Assert.Equal(end + "/09 " + end + "/09 /", Ends(adapter, "R1"));
-            Assert.Equal(end + "/11 " + end + "/11 /", Ends(adapter, "R2"));
-            Assert.Equal("/ / /", Ends(adapter, "R3"));
-            Assert.Equal("/ " + end + "/05 /", Ends(adapter, "R4"));
-            Assert.Equal((short)0, All<TblExaminationInfoEntity>(adapter).Single(e => e.UniqueKey == "R3e1").ReTreatment);
-            var patients = All<TblPatientEntity>(adapter).ToDictionary(p => p.PatientId);
+            Assert.Equal(end + "/09 " + end + "/09 /", Ends("R1"));
+            Assert.Equal(end + "/11 " + end + "/11 /", Ends("R2"));
+            Assert.Equal("/ / /", Ends("R3"));
+            Assert.Equal("/ " + end + "/05 /", Ends("R4"));
+            Assert.Equal((short)0, TestData.All<TblExaminationInfoEntity>().Single(e => e.UniqueKey == "R3e1").ReTreatment);
+            var patients = TestData.All<TblPatientEntity>().ToDictionary(p => p.PatientId);
             Assert.Equal(d, patients["R2"].DeathDate);
             Assert.Null(patients["R1"].DeathDate);
             referrals.Close();

@@ -62,9 +62,8 @@ namespace PatientMan.Tests
             using (var main = new frmMain())
             {
                 main.Show();
-                UiHelper.Click(UiHelper.Field<BarItem>(main, item));
+                return UiHelper.Open<T>(main, item);
             }
-            return UiHelper.OpenForm<T>();
         }
 
         static void Pick(Form f, string item, object value) { UiHelper.Editor(UiHelper.Field<BarEditItem>(f, item)).EditValue = value; }

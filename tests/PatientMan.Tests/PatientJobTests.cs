@@ -22,8 +22,7 @@ namespace PatientMan.Tests
         {
             var main = new frmMain();
             main.Show();
-            UiHelper.Click(UiHelper.Field<BarItem>(main, "barPatientLists"));
-            var lists = UiHelper.OpenForm<frmPatientLists>();
+            var lists = UiHelper.Open<frmPatientLists>(main, "barPatientLists");
             int state = 0;
             var seen = new List<string>();
             try
@@ -72,13 +71,6 @@ namespace PatientMan.Tests
                 UiHelper.Field<BaseEdit>(control, (string)nameValues[i]).EditValue = nameValues[i + 1];
         }
 
-        static EntityCollection<T> All<T>() where T : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase2, new()
-        {
-            var all = new EntityCollection<T>();
-            new DataAccessAdapter(SettingInfo.Constr).FetchEntityCollection(all, null);
-            return all;
-        }
-
         [Fact]
         public void RegisterPatientsFromListsOnlyCurrentRegimenAddsArvEpisode()
         {
@@ -104,10 +96,10 @@ namespace PatientMan.Tests
                 });
                 Assert.Single(boxes);
             }
-            Assert.Equal(new[] { "Le Van 1", "Le Van 2" }, All<TblPatientEntity>().OrderBy(p => p.PatientId).Select(p => p.PatientName));
-            var t = All<TblTreatmentInfoEntity>().Single();
+            Assert.Equal(new[] { "Le Van 1", "Le Van 2" }, TestData.All<TblPatientEntity>().OrderBy(p => p.PatientId).Select(p => p.PatientName));
+            var t = TestData.All<TblTreatmentInfoEntity>().Single();
             Assert.Equal("N1;01;01;" + reg, t.PatientId + ";" + t.TreatmentId + ";" + t.Regimenid + ";" + t.TreatmentSdate);
-            Assert.Equal(new[] { "N1 Agency 1", "N2 Agency 2" }, All<TblReferraltoServiceEntity>().Select(r => r.PatientId + " " + r.ReferralAgency).OrderBy(r => r));
+            Assert.Equal(new[] { "N1 Agency 1", "N2 Agency 2" }, TestData.All<TblReferraltoServiceEntity>().Select(r => r.PatientId + " " + r.ReferralAgency).OrderBy(r => r));
             Assert.Equal(new[] { 1, 1 }, shown);
         }
 
@@ -137,15 +129,15 @@ namespace PatientMan.Tests
             });
             Assert.Equal("Hải Phòng", shownProvince);
             Assert.Equal("Nguyen Van Moi", afterCancel);
-            var saved = All<TblPatientEntity>().Single(p => p.PatientId == "P1");
+            var saved = TestData.All<TblPatientEntity>().Single(p => p.PatientId == "P1");
             Assert.Equal("Nguyen Van Moi", saved.PatientName);
             Assert.Equal("02", saved.ProvinceId);
 
             var boxes = OnRecord("P2", info => Bar(info, "Delete"), DialogResult.Cancel);
             Assert.Single(boxes);
-            Assert.Equal(2, All<TblPatientEntity>().Count);
+            Assert.Equal(2, TestData.All<TblPatientEntity>().Count);
             OnRecord("P2", info => Bar(info, "Delete"));
-            Assert.Equal(new[] { "P1" }, All<TblPatientEntity>().Select(p => p.PatientId));
+            Assert.Equal(new[] { "P1" }, TestData.All<TblPatientEntity>().Select(p => p.PatientId));
         }
 
         static void SavePatient(string id, short? haveArvBefore = null)
@@ -176,7 +168,7 @@ namespace PatientMan.Tests
                 grid.MainView.FocusedRowHandle = 2;
                 Bar(info, "Delete");
             });
-            var exams = All<TblExaminationInfoEntity>().OrderBy(e => e.ExamDate).ToList();
+            var exams = TestData.All<TblExaminationInfoEntity>().OrderBy(e => e.ExamDate).ToList();
             Assert.Equal(new DateTime?[] { d, d.AddDays(30) }, exams.Select(e => e.ExamDate));
             Assert.Null(exams[0].DayDiff);
             Assert.Equal((short)0, exams[1].DayDiff);
@@ -206,7 +198,7 @@ namespace PatientMan.Tests
                 Bar(info, "Save");
                 Bar(info, "Cancel");
             });
-            var exams = All<TblExaminationInfoEntity>().OrderBy(e => e.ExamDate).ToList();
+            var exams = TestData.All<TblExaminationInfoEntity>().OrderBy(e => e.ExamDate).ToList();
             Assert.Equal(new short?[] { null, 3, -3, 1 }, exams.Select(e => e.DayDiff));
             Assert.Equal(new short?[] { null, 3, 2, 3 }, exams.Select(e => e.Status));
             Assert.Equal("2", exams[3].LateTimes);
@@ -237,7 +229,7 @@ namespace PatientMan.Tests
                 }
             });
             Assert.True(boxOpen);
-            var exams = All<TblExaminationInfoEntity>().OrderBy(e => e.ExamDate).ToList();
+            var exams = TestData.All<TblExaminationInfoEntity>().OrderBy(e => e.ExamDate).ToList();
             Assert.Equal(new short?[] { 1, 1, null }, exams.Select(e => e.IsClinic));
             Assert.Equal(new short?[] { 2, 3, null }, exams.Select(e => e.ClinicStage));
             Assert.Equal(51.0, Convert.ToDouble(exams[1].Weight));
@@ -282,7 +274,7 @@ namespace PatientMan.Tests
                 grid.MainView.FocusedRowHandle = 1;
                 Bar(info, "Delete");
             });
-            var lab = All<TblPreClinicsInfoEntity>().Single();
+            var lab = TestData.All<TblPreClinicsInfoEntity>().Single();
             Assert.Equal("01", lab.Testid);
             Assert.Equal(d, lab.TestDate);
             Assert.Equal(280.0, Convert.ToDouble(lab.QuantityResult));
@@ -321,11 +313,11 @@ namespace PatientMan.Tests
             SavePatient("T1");
             var d = new DateTime(2021, 8, 2);
             object[] shown = AddTreatments("T1", "03", null, d, "01", "02", d.AddDays(10), "01", "04", d.AddDays(100));
-            var p = All<TblPatientEntity>().Single();
+            var p = TestData.All<TblPatientEntity>().Single();
             Assert.Equal(d.AddDays(10), p.DateofArv);
             Assert.Equal("02", p.Regimenid);
             Assert.Equal(new object[] { d.AddDays(10), "ARV treatment, AZT + 3TC + NVP", true }, shown);
-            Assert.Equal(new[] { "03", "01", "01" }, All<TblTreatmentInfoEntity>().OrderBy(t => t.TreatmentSdate).Select(t => t.TreatmentId));
+            Assert.Equal(new[] { "03", "01", "01" }, TestData.All<TblTreatmentInfoEntity>().OrderBy(t => t.TreatmentSdate).Select(t => t.TreatmentId));
         }
 
         [Fact]
@@ -337,8 +329,8 @@ namespace PatientMan.Tests
             var d = new DateTime(2021, 8, 2);
             AddTreatments("T2", "01", "02", d);
             Assert.False((bool)AddTreatments("T3", "03", null, d)[2]);
-            Assert.All(All<TblPatientEntity>(), p => { Assert.Null(p.DateofArv); Assert.Equal("", p.Regimenid); });
-            Assert.Equal(2, All<TblTreatmentInfoEntity>().Count);
+            Assert.All(TestData.All<TblPatientEntity>(), p => { Assert.Null(p.DateofArv); Assert.Equal("", p.Regimenid); });
+            Assert.Equal(2, TestData.All<TblTreatmentInfoEntity>().Count);
         }
 
         static readonly DateTime D = new DateTime(2021, 9, 1);
@@ -373,20 +365,20 @@ namespace PatientMan.Tests
             TestData.FreshDatabase();
             SaveTreatedPatient("R1");
             EndCare("R1", "10", 45);
-            var exam = All<TblExaminationInfoEntity>().Single(e => e.UniqueKey == "R1e1");
+            var exam = TestData.All<TblExaminationInfoEntity>().Single(e => e.UniqueKey == "R1e1");
             Assert.Equal(D.AddDays(45), exam.EndExamDate);
             Assert.Equal("10", exam.ReasonEnd);
-            var arv = All<TblTreatmentInfoEntity>().Single(t => t.UniqueKey == "R1t0");
+            var arv = TestData.All<TblTreatmentInfoEntity>().Single(t => t.UniqueKey == "R1t0");
             Assert.Equal(D.AddDays(45), arv.TreatmentEdate);
             Assert.Equal("10", arv.ReasonId);
-            Assert.Null(All<TblExaminationInfoEntity>().Single(e => e.UniqueKey == "R1e0").EndExamDate);
-            Assert.Null(All<TblTreatmentInfoEntity>().Single(t => t.UniqueKey == "R1t1").TreatmentEdate);
-            Assert.Equal("10", All<TblReferralsToEntity>().Single().TypeId);
+            Assert.Null(TestData.All<TblExaminationInfoEntity>().Single(e => e.UniqueKey == "R1e0").EndExamDate);
+            Assert.Null(TestData.All<TblTreatmentInfoEntity>().Single(t => t.UniqueKey == "R1t1").TreatmentEdate);
+            Assert.Equal("10", TestData.All<TblReferralsToEntity>().Single().TypeId);
 
             OnRecord("R1", info => { Tab(info, "PageReferral"); Bar(info, "Delete"); });
-            Assert.Empty(All<TblReferralsToEntity>());
-            Assert.All(All<TblExaminationInfoEntity>(), e => { Assert.Null(e.EndExamDate); Assert.Equal("", e.ReasonEnd); });
-            Assert.All(All<TblTreatmentInfoEntity>(), t => { Assert.Null(t.TreatmentEdate); Assert.Equal("", t.ReasonId); });
+            Assert.Empty(TestData.All<TblReferralsToEntity>());
+            Assert.All(TestData.All<TblExaminationInfoEntity>(), e => { Assert.Null(e.EndExamDate); Assert.Equal("", e.ReasonEnd); });
+            Assert.All(TestData.All<TblTreatmentInfoEntity>(), t => { Assert.Null(t.TreatmentEdate); Assert.Equal("", t.ReasonId); });
         }
 
         [Fact]
@@ -397,12 +389,12 @@ namespace PatientMan.Tests
             DateTime? afterSave = null;
             EndCare("R2", "11", 20, info =>
             {
-                afterSave = All<TblPatientEntity>().Single().DeathDate;
+                afterSave = TestData.All<TblPatientEntity>().Single().DeathDate;
                 Bar(info, "Delete");
             });
             Assert.Equal(D.AddDays(20), afterSave);
-            Assert.Null(All<TblPatientEntity>().Single().DeathDate);
-            Assert.Null(All<TblExaminationInfoEntity>().Single(e => e.UniqueKey == "R2e0").EndExamDate);
+            Assert.Null(TestData.All<TblPatientEntity>().Single().DeathDate);
+            Assert.Null(TestData.All<TblExaminationInfoEntity>().Single(e => e.UniqueKey == "R2e0").EndExamDate);
         }
 
         [Fact]
@@ -412,9 +404,9 @@ namespace PatientMan.Tests
             SaveTreatedPatient("R3");
             var boxes = EndCare("R3", "10", -3);
             Assert.Equal(2, boxes.Count);
-            Assert.Single(All<TblReferralsToEntity>());
-            Assert.All(All<TblExaminationInfoEntity>(), e => Assert.Null(e.EndExamDate));
-            Assert.All(All<TblTreatmentInfoEntity>(), t => Assert.Null(t.TreatmentEdate));
+            Assert.Single(TestData.All<TblReferralsToEntity>());
+            Assert.All(TestData.All<TblExaminationInfoEntity>(), e => Assert.Null(e.EndExamDate));
+            Assert.All(TestData.All<TblTreatmentInfoEntity>(), t => Assert.Null(t.TreatmentEdate));
         }
 
         [Fact]
@@ -431,7 +423,7 @@ namespace PatientMan.Tests
             });
             Assert.Contains("Pham R4", letter);
             Assert.Contains(D.AddDays(40).ToString("dd/MM/yyyy"), letter);
-            Assert.Equal("09", All<TblTreatmentInfoEntity>().Single(t => t.UniqueKey == "R4t0").ReasonId);
+            Assert.Equal("09", TestData.All<TblTreatmentInfoEntity>().Single(t => t.UniqueKey == "R4t0").ReasonId);
         }
 
         [Fact]
@@ -458,7 +450,7 @@ namespace PatientMan.Tests
                 Bar(info, "Delete");
             });
             Assert.Equal(new[] { D.AddDays(1).ToShortDateString(), "Hà Nội", "Health centre", "Agency 1" }, shown);
-            var r = All<TblReferraltoServiceEntity>().Single();
+            var r = TestData.All<TblReferraltoServiceEntity>().Single();
             Assert.Equal("Agency 0b", r.ReferralAgency);
             Assert.Equal("02", r.AgencyTypeId);
             Assert.Equal((short)1, r.Status);
@@ -498,9 +490,9 @@ namespace PatientMan.Tests
                 InGrid(info, "grdPregnance", 1, "+", "ChildId", "K2", "ChildName", "Be 2");
                 Bar(info, "Save");
             });
-            var pregs = All<TblPregnanceInfoEntity>().OrderBy(g => g.PregnanceDate).ToList();
+            var pregs = TestData.All<TblPregnanceInfoEntity>().OrderBy(g => g.PregnanceDate).ToList();
             Assert.Equal(new DateTime?[] { D.AddDays(200), D.AddDays(300) }, pregs.Select(g => g.EstimatedDelivery));
-            var children = All<TblChildEntity>().OrderBy(c => c.ChildId).ToList();
+            var children = TestData.All<TblChildEntity>().OrderBy(c => c.ChildId).ToList();
             Assert.Equal(new[] { "K0", "K1", "K2" }, children.Select(c => c.ChildId));
             Assert.Equal(new[] { pregs[0].UniqueKey, pregs[1].UniqueKey, pregs[1].UniqueKey }, children.Select(c => c.PreganceId));
             Assert.All(children, c => Assert.Equal(32, c.UniqueKey.Length));
@@ -515,7 +507,7 @@ namespace PatientMan.Tests
                     shown.Add(UiHelper.Descendants(UiHelper.Field<GridControl>(info, "grdPregnance")).OfType<DataGridView>().ElementAt(1).Rows.Count);
                 }, answer);
             Assert.Equal(new[] { 2, 1 }, shown);
-            Assert.Equal(new[] { "K0", "K2" }, All<TblChildEntity>().OrderBy(c => c.ChildId).Select(c => c.ChildId));
+            Assert.Equal(new[] { "K0", "K2" }, TestData.All<TblChildEntity>().OrderBy(c => c.ChildId).Select(c => c.ChildId));
         }
 
         [Fact]
@@ -544,7 +536,7 @@ namespace PatientMan.Tests
                 Bar(info, "Delete");
             });
             Assert.True(reasonShown);
-            var e = All<TblDiaryEntity>().Single();
+            var e = TestData.All<TblDiaryEntity>().Single();
             Assert.Equal(D, e.EventDate);
             Assert.Equal("5", e.Result);
             Assert.Equal("Phoned", e.OtherResult);

@@ -38,8 +38,7 @@ namespace PatientMan.Tests
 
             var main = new frmMain();
             main.Show();
-            UiHelper.Click(UiHelper.Field<DevExpress.XtraBars.BarItem>(main, "barPatientLists"));
-            var lists = UiHelper.OpenForm<frmPatientLists>();
+            var lists = UiHelper.Open<frmPatientLists>(main, "barPatientLists");
             var grid = UiHelper.Field<GridControl>(lists, "grdClients");
             var view = grid.MainView;
             Assert.Equal(2, view.RowCount);

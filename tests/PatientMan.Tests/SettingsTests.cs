@@ -49,8 +49,7 @@ namespace PatientMan.Tests
         {
             main = main ?? new frmMain();
             main.Show();
-            UiHelper.Click(UiHelper.Field<BarItem>(main, "barSettings"));
-            return UiHelper.OpenForm<frmSettings>();
+            return UiHelper.Open<frmSettings>(main, "barSettings");
         }
 
         static T F<T>(object owner, string name) { return UiHelper.Field<T>(owner, name); }
@@ -150,8 +149,7 @@ namespace PatientMan.Tests
 
             Assert.Contains("Data Source=" + other + ";", File.ReadAllText(config));
             Assert.EndsWith("Database password=pw", SettingInfo.Constr);
-            UiHelper.Click(UiHelper.Field<BarItem>(main, "barPatientLists"));
-            var lists = UiHelper.OpenForm<frmPatientLists>();
+            var lists = UiHelper.Open<frmPatientLists>(main, "barPatientLists");
             Assert.Equal("B1", UiHelper.Cell(UiHelper.Field<GridControl>(lists, "grdClients").MainView, 0, "PatientId"));
             SettingInfo.InitInfo();
             Assert.Equal(other, SettingInfo.DatabaseFile);

@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using Datalib.DatabaseSpecific;
+using Datalib.HelperClasses;
 using PatientMan;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace PatientMan.Tests
 {
@@ -19,6 +22,14 @@ namespace PatientMan.Tests
             SettingInfo.Constr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file + ";User Id=admin;Password=;Jet OLEDB:Database password=";
             SettingInfo.DatabaseFile = file;
             return file;
+        }
+
+        /// <summary>Every row of a table in the data file the program uses.</summary>
+        public static EntityCollection<T> All<T>() where T : EntityBase2, new()
+        {
+            var all = new EntityCollection<T>();
+            new DataAccessAdapter(SettingInfo.Constr).FetchEntityCollection(all, null);
+            return all;
         }
     }
 }

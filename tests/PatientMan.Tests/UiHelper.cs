@@ -74,6 +74,13 @@ namespace PatientMan.Tests
             return view.GetRowCellValue(row, view.Columns.First(c => c.FieldName == field));
         }
 
+        /// <summary>Clicks a main window item and returns the screen it opened.</summary>
+        public static T Open<T>(frmMain main, string item) where T : Form
+        {
+            Click(Field<DevExpress.XtraBars.BarItem>(main, item));
+            return OpenForm<T>();
+        }
+
         public static T OpenForm<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().LastOrDefault();
