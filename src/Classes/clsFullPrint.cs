@@ -51,8 +51,8 @@ namespace PatientMan.Classes
       // patient, picked by TreatmentId. Each holds at most one row per patient, so the left joins
       // below never multiply rows.
       var lastArv = treatments.Where(p => p.TreatmentId == "01").GroupBy(m => m.PatientId).Select(g => g.OrderBy(m => m.TreatmentSdate).Last()).Select(g => new { PatientId = g.PatientId, ARVsDate = g.TreatmentSdate, ARVeDate = g.TreatmentEdate, Regimenid = g.Regimenid }).ToList();
-      var lastCtx = treatments.Where(p => p.TreatmentId == "03").GroupBy(m => m.PatientId).Select(g => g.OrderBy(m => m.TreatmentSdate).Last()).Select(g => new { PatientId = g.PatientId, CTXsDate = g.TreatmentSdate, CTXeDate = g.TreatmentEdate }).ToList();
-      var lastInh = treatments.Where(p => p.TreatmentId == "04").GroupBy(m => m.PatientId).Select(g => g.OrderBy(m => m.TreatmentSdate).Last()).Select(g => new { PatientId = g.PatientId, INHsDate = g.TreatmentSdate, INHeDate = g.TreatmentEdate }).ToList();
+      var lastCtx = treatments.Where(p => p.TreatmentId == "04").GroupBy(m => m.PatientId).Select(g => g.OrderBy(m => m.TreatmentSdate).Last()).Select(g => new { PatientId = g.PatientId, CTXsDate = g.TreatmentSdate, CTXeDate = g.TreatmentEdate }).ToList();
+      var lastInh = treatments.Where(p => p.TreatmentId == "03").GroupBy(m => m.PatientId).Select(g => g.OrderBy(m => m.TreatmentSdate).Last()).Select(g => new { PatientId = g.PatientId, INHsDate = g.TreatmentSdate, INHeDate = g.TreatmentEdate }).ToList();
 
       // This is an inner join, so a selected patient with no examination row at all drops out of
       // the list. Every later step is a left join and keeps all rows from here.

@@ -43,11 +43,11 @@ namespace PatientMan.Classes
         {
             var ChildInfo = new clsChildInfo();
             var currChild = meta.TblChild.Where(q => q.ChildId == ChildId).FirstOrDefault();
-            // The .Value reads throw when a child lacks Ctxdate or Pcrcdate1, or when its
-            // pregnancy lacks PregnanceDate or EstimatedDelivery.
-            ChildInfo.CTXDate = currChild.Ctxdate.Value;
+            // An unset Ctxdate or Pcrcdate1 reads as DateTime.MinValue and leaves its cell empty.
+            // The .Value reads throw when the pregnancy lacks PregnanceDate or EstimatedDelivery.
+            ChildInfo.CTXDate = currChild.Ctxdate ?? DateTime.MinValue;
             ChildInfo.ChildName = currChild.ChildName;
-            ChildInfo.PCRDate1 = currChild.Pcrcdate1.Value;
+            ChildInfo.PCRDate1 = currChild.Pcrcdate1 ?? DateTime.MinValue;
             #region Fill Mother Info
 
             // The same pregnancy row is queried three times here, once for each field read from
@@ -62,8 +62,8 @@ namespace PatientMan.Classes
             _Rep.Cells[row, 2].Value = ChildInfo.MotherId;
             _Rep.Cells[row, 3].Value = ChildInfo.MotherName;
             _Rep.Cells[row, 4].Value = ChildInfo.ChildBod;
-            _Rep.Cells[row, 5].Value = ChildInfo.CTXDate;
-            _Rep.Cells[row, 6].Value = ChildInfo.PCRDate1;
+            _Rep.Cells[row, 5].Value = ChildInfo.CTXDate == DateTime.MinValue ? null : (CellValue)ChildInfo.CTXDate;
+            _Rep.Cells[row, 6].Value = ChildInfo.PCRDate1 == DateTime.MinValue ? null : (CellValue)ChildInfo.PCRDate1;
             row++;
         }
         #endregion

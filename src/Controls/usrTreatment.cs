@@ -79,10 +79,9 @@ namespace PatientMan.Controls
                 {
                     // If no entry has TreatmentId "01", First throws, the catch swallows it, and
                     // SaveEntity below is skipped, so the patient record is not saved at all. Both
-                    // fields come from the same "01" entry; since the collection is sorted by
-                    // start date, that is the earliest one.
-                    item.DateofArv = TreatmentInfos.Where(m => m.TreatmentId == "01").First().TreatmentSdate;
-                    item.Regimenid = TreatmentInfos.Where(m => m.TreatmentId == "01").First().Regimenid;
+                    // fields come from the same "01" entry, the one with the earliest start date.
+                    item.DateofArv = TreatmentInfos.Where(m => m.TreatmentId == "01").OrderBy(m => m.TreatmentSdate).First().TreatmentSdate;
+                    item.Regimenid = TreatmentInfos.Where(m => m.TreatmentId == "01").OrderBy(m => m.TreatmentSdate).First().Regimenid;
                 }
                 adapter.SaveEntity(item);
             }

@@ -367,10 +367,10 @@ namespace PatientMan.Forms
                     MessageBox.Show(ex.Message + " Step 1");
                 }
             }
-            var preclinicsList = preclinics.Where(m => m.PatientId == p.PatientId).Where(m => m.TestDate >= p.DateofArv).ToList();
-            // Starts at index 1, so the first result in this list is never placed. There is no
-            // catch here, so a test dated past enddate throws out of the method.
-            for (int i = 1; i < preclinicsList.Count; i++)
+            var preclinicsList = preclinics.Where(m => m.PatientId == p.PatientId).Where(m => m.TestDate >= p.DateofArv).Where(m => m.Testid == "01").OrderBy(m => m.TestDate).ToList();
+            // Each CD4 since ARV start goes in its month. There is no catch here, so a test dated
+            // past enddate throws out of the method.
+            for (int i = 0; i < preclinicsList.Count; i++)
             {
                 var ct = preclinicsList[i];
                 int mondiff = common.MonthDiff(p.DateofArv.Value, ct.TestDate.Value);

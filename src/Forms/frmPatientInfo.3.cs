@@ -226,7 +226,12 @@ namespace PatientMan.Forms
                     r.Enabled = usrReferralService.ReferralService.Count > 0;
                     break;
                 case 7:
-                MessageBox.Show(grdPregnance.FocusedView.Name);
+                    // The focused pregnancy and its children go from the data file and the shown collection.
+                    TblPregnanceInfoEntity pregnance = PatientInfo.TblPregnanceInfos[BindingContext[PatientInfo.TblPregnanceInfos].Position];
+                    foreach (TblChildEntity child in pregnance.TblChildren) adapter.DeleteEntity(child);
+                    adapter.DeleteEntity(pregnance);
+                    PatientInfo.TblPregnanceInfos.Remove(pregnance);
+                    r.Enabled = PatientInfo.TblPregnanceInfos.Count > 0;
                     break;
                 case 8:
                     usrDiary.DeleteRecord();

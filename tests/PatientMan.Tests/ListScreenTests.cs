@@ -283,6 +283,8 @@ namespace PatientMan.Tests
                 PatientRecordTests.SaveFullPatient(adapter, id);
                 adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = id + "z", PatientId = id, ExamDate = new DateTime(2021, 3, 3), ReExamDate = new DateTime(2021, 4, 3), OutPatientTreatment = 1 });
             }
+            adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "P1x", PatientId = "P1", TreatmentId = "04", TreatmentSdate = new DateTime(2021, 5, 5) });
+            adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "P1i", PatientId = "P1", TreatmentId = "03", TreatmentSdate = new DateTime(2021, 6, 6) });
             var lists = new frmPatientLists();
             lists.Show();
             lists.LoadData();
@@ -299,6 +301,8 @@ namespace PatientMan.Tests
             Assert.Equal("P1,P2", Column(exp.grdExport, "PatientID"));
             Assert.Equal("320,320", Column(exp.grdExport, "CD4"));
             Assert.Equal(new DateTime(2021, 3, 3), UiHelper.Cell(exp.grdExport.MainView, 1, "LastExamDate"));
+            // Cotrimoxazole is treatment "04", INH "03".
+            Assert.Equal(new object[] { new DateTime(2021, 5, 5), new DateTime(2021, 6, 6) }, new[] { "CTXsDate", "INHsDate" }.Select(c => UiHelper.Cell(exp.grdExport.MainView, 0, c)));
             Assert.Single(UiHelper.Answering(answer, () => UiHelper.Click(UiHelper.Field<BarItem>(exp, "barPrint"))));
             target = Path.GetTempFileName() + ".xls";
             UiHelper.Answering(answer, () => UiHelper.Click(UiHelper.Field<BarItem>(exp, "barExcel")));

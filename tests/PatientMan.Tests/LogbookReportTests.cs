@@ -134,7 +134,8 @@ namespace PatientMan.Tests
         [Fact]
         public void ArvLogbookByCohortTenAPage()
         {
-            Save();
+            // A viral load (test "02") in the month of ARV01's second CD4 leaves that CD4 in place.
+            Save().SaveEntity(new TblPreClinicsInfoEntity { UniqueKey = "l13", PatientId = "ARV01", Testid = "02", TestDate = D("2023-09-25"), QuantityResult = 50 });
             using (var f = Open<frmLogBooks>("barLogBooks"))
             {
                 Pick(f, "BarLogType", "ARV");
@@ -157,7 +158,7 @@ namespace PatientMan.Tests
             var a = Save();
             a.SaveEntity(new TblPregnanceInfoEntity { UniqueKey = "g1", PatientId = "PRE01", PregnanceDate = D("2023-01-05"), EstimatedDelivery = D("2023-10-01") });
             a.SaveEntity(new TblPregnanceInfoEntity { UniqueKey = "g2", PatientId = "PRE02", PregnanceDate = D("2023-02-05"), EstimatedDelivery = D("2023-11-01") });
-            a.SaveEntity(new TblChildEntity { UniqueKey = "k1", PreganceId = "g1", ChildId = "C02", ChildName = "Be Hai", Ctxdate = D("2023-11-20"), Pcrcdate1 = D("2023-12-01") });
+            a.SaveEntity(new TblChildEntity { UniqueKey = "k1", PreganceId = "g1", ChildId = "C02", ChildName = "Be Hai", Ctxdate = D("2023-11-20") });
             a.SaveEntity(new TblChildEntity { UniqueKey = "k2", PreganceId = "g2", ChildId = "C01", ChildName = "Be Mot", Ctxdate = D("2023-12-20"), Pcrcdate1 = D("2024-01-01") });
             using (var f = Open<frmLogBooks>("barLogBooks"))
             {
@@ -170,7 +171,8 @@ namespace PatientMan.Tests
                 Generate(f, 1);
                 Assert.Equal("C01|Be Mot|PRE02|Name PRE02|" + Day("2023-11-01") + "|" + Day("2023-12-20") + "|" + Day("2024-01-01"),
                     string.Join("|", Enumerable.Range(0, 7).Select(c => Cell(f, "Rep", 3, c))));
-                Assert.Equal("C02|PRE01|", Cell(f, "Rep", 4, 0) + "|" + Cell(f, "Rep", 4, 2) + "|" + Cell(f, "Rep", 5, 0));
+                // C02 has no PCR date yet: its cell stays empty.
+                Assert.Equal("C02|PRE01|" + Day("2023-11-20") + "||", string.Join("|", new[] { 0, 2, 5, 6 }.Select(c => Cell(f, "Rep", 4, c))) + "|" + Cell(f, "Rep", 5, 0));
             }
         }
 
@@ -189,7 +191,9 @@ namespace PatientMan.Tests
             }
             using (var file = File.OpenRead(xls))
                 Assert.Equal("ARV01", new HSSFWorkbook(file).GetSheet("ARV").GetRow(8).GetCell(1).StringCellValue);
-            Assert.Equal(1, PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
+            // ARV01's months run to this month, in the sheet's last column, past the first page's width.
+            using (var read = UglyToad.PdfPig.PdfDocument.Open(pdf))
+                Assert.Contains(read.GetPages(), p => p.GetWords().Any(w => w.Text.Contains(DateTime.Today.ToString("MM/yy")) && w.BoundingBox.Right <= p.Width));
         }
 
         [Fact]

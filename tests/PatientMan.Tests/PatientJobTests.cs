@@ -312,11 +312,12 @@ namespace PatientMan.Tests
             TestData.FreshDatabase();
             SavePatient("T1");
             var d = new DateTime(2021, 8, 2);
-            object[] shown = AddTreatments("T1", "03", null, d, "01", "02", d.AddDays(10), "01", "04", d.AddDays(100));
+            // The later ARV episode is entered first; the earliest one still gives the ARV start.
+            object[] shown = AddTreatments("T1", "03", null, d, "01", "04", d.AddDays(100), "01", "02", d.AddDays(10));
             var p = TestData.All<TblPatientEntity>().Single();
             Assert.Equal(d.AddDays(10), p.DateofArv);
             Assert.Equal("02", p.Regimenid);
-            Assert.Equal(new object[] { d.AddDays(10), "ARV treatment, AZT + 3TC + NVP", true }, shown);
+            Assert.Equal(new object[] { d.AddDays(10), "ARV treatment, AZT + 3TC + LPV/r", true }, shown);
             Assert.Equal(new[] { "03", "01", "01" }, TestData.All<TblTreatmentInfoEntity>().OrderBy(t => t.TreatmentSdate).Select(t => t.TreatmentId));
         }
 
@@ -497,17 +498,23 @@ namespace PatientMan.Tests
             Assert.Equal(new[] { pregs[0].UniqueKey, pregs[1].UniqueKey, pregs[1].UniqueKey }, children.Select(c => c.PreganceId));
             Assert.All(children, c => Assert.Equal(32, c.UniqueKey.Length));
 
+            // Each answer deletes a child of the second pregnancy, then the first pregnancy with its child K0.
             var shown = new List<int>();
             foreach (var answer in new[] { DialogResult.Cancel, DialogResult.OK })
                 OnRecord("G1", info =>
                 {
                     Tab(info, "PagePregnance");
-                    UiHelper.Field<GridControl>(info, "grdPregnance").MainView.FocusedRowHandle = 1;
+                    var grid = UiHelper.Field<GridControl>(info, "grdPregnance");
+                    grid.MainView.FocusedRowHandle = 1;
                     InGrid(info, "grdPregnance", 1, "\u2212");
-                    shown.Add(UiHelper.Descendants(UiHelper.Field<GridControl>(info, "grdPregnance")).OfType<DataGridView>().ElementAt(1).Rows.Count);
+                    shown.Add(UiHelper.Descendants(grid).OfType<DataGridView>().ElementAt(1).Rows.Count);
+                    grid.MainView.FocusedRowHandle = 0;
+                    Bar(info, "Delete");
+                    shown.Add(grid.MainView.RowCount);
                 }, answer);
-            Assert.Equal(new[] { 2, 1 }, shown);
-            Assert.Equal(new[] { "K0", "K2" }, TestData.All<TblChildEntity>().OrderBy(c => c.ChildId).Select(c => c.ChildId));
+            Assert.Equal(new[] { 2, 2, 1, 1 }, shown);
+            Assert.Equal(new[] { "K2" }, TestData.All<TblChildEntity>().Select(c => c.ChildId));
+            Assert.Equal(new[] { pregs[1].UniqueKey }, TestData.All<TblPregnanceInfoEntity>().Select(g => g.UniqueKey));
         }
 
         [Fact]

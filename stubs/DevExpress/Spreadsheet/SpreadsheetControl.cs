@@ -51,18 +51,28 @@ namespace DevExpress.XtraSpreadsheet
                 Document.Book.Write(file);
         }
 
-        /// <summary>Writes the active sheet's cell texts row by row, each column at its sheet width.</summary>
+        /// <summary>
+        /// Writes the active sheet's cell texts row by row, each column at its sheet width; columns wider than a page
+        /// go in bands that each fit the page width, every band with all its rows.
+        /// </summary>
         public void ExportToPdf(string fileName)
         {
             if (GlobalFontSettings.FontResolver == null) GlobalFontSettings.FontResolver = new DejaVuFontResolver();
             XFont font = new XFont("DejaVu Sans", 8);
             PdfDocument pdf = new PdfDocument();
-            for (int row = 0; row <= ActiveSheet.LastRowNum;)
+            for (int first = 0, last = 0; first < Math.Max(grid.ColumnCount, 1); first = last)
             {
-                PdfPage page = pdf.AddPage();
-                page.Orientation = ActiveSheet.PrintSetup.Landscape ? PdfSharp.PageOrientation.Landscape : PdfSharp.PageOrientation.Portrait;
-                using (XGraphics g = XGraphics.FromPdfPage(page))
-                    row = DrawPage(row, page.Height.Point, (text, x, y) => g.DrawString(text, font, XBrushes.Black, x, y));
+                int row = 0;
+                do
+                {
+                    PdfPage page = pdf.AddPage();
+                    page.Orientation = ActiveSheet.PrintSetup.Landscape ? PdfSharp.PageOrientation.Landscape : PdfSharp.PageOrientation.Portrait;
+                    last = first + 1;
+                    for (double x = 30 + ColumnWidth(first); last < grid.ColumnCount && x + ColumnWidth(last) <= page.Width.Point - 30; last++)
+                        x += ColumnWidth(last);
+                    using (XGraphics g = XGraphics.FromPdfPage(page))
+                        row = DrawPage(row, first, last, page.Height.Point, (text, x, y) => g.DrawString(text, font, XBrushes.Black, x, y));
+                } while (row <= ActiveSheet.LastRowNum);
             }
             pdf.Save(fileName);
         }
@@ -121,26 +131,31 @@ namespace DevExpress.XtraSpreadsheet
             {
                 e.Graphics.PageUnit = GraphicsUnit.Point;
                 using (Font font = new Font("DejaVu Sans", 8))
-                    row = DrawPage(row, e.PageBounds.Height * 0.72, (text, x, y) => e.Graphics.DrawString(text, font, Brushes.Black, (float)x, (float)y));
+                    row = DrawPage(row, 0, grid.ColumnCount, e.PageBounds.Height * 0.72, (text, x, y) => e.Graphics.DrawString(text, font, Brushes.Black, (float)x, (float)y));
                 e.HasMorePages = row <= ActiveSheet.LastRowNum;
             };
             return document;
         }
 
-        /// <summary>Draws the active sheet's rows from row on, in points, while they fit the page height; returns the first row left.</summary>
-        int DrawPage(int row, double height, Action<string, double, double> draw)
+        /// <summary>
+        /// Draws the active sheet's rows from row on, columns first to before last, in points, while they fit the page
+        /// height; returns the first row left.
+        /// </summary>
+        int DrawPage(int row, int first, int last, double height, Action<string, double, double> draw)
         {
             for (double y = 30; row <= ActiveSheet.LastRowNum && y < height - 30; row++, y += 12)
             {
                 double x = 30;
-                for (int c = 0; c < grid.ColumnCount; c++)
+                for (int c = first; c < last; c++)
                 {
                     draw(ActiveWorksheet.Cells[row, c].Value.ToString(), x, y);
-                    x += ActiveSheet.GetColumnWidthInPixels(c) * 0.75;
+                    x += ColumnWidth(c);
                 }
             }
             return row;
         }
+
+        double ColumnWidth(int column) { return ActiveSheet.GetColumnWidthInPixels(column) * 0.75; }
 
         void NewDocument()
         {
