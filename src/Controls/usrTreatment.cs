@@ -80,8 +80,9 @@ namespace PatientMan.Controls
                     // If no entry has TreatmentId "01", First throws, the catch swallows it, and
                     // SaveEntity below is skipped, so the patient record is not saved at all. Both
                     // fields come from the same "01" entry, the one with the earliest start date.
-                    item.DateofArv = TreatmentInfos.Where(m => m.TreatmentId == "01").OrderBy(m => m.TreatmentSdate).First().TreatmentSdate;
-                    item.Regimenid = TreatmentInfos.Where(m => m.TreatmentId == "01").OrderBy(m => m.TreatmentSdate).First().Regimenid;
+                    var firstArv = TreatmentInfos.Where(m => m.TreatmentId == "01").OrderBy(m => m.TreatmentSdate).First();
+                    item.DateofArv = firstArv.TreatmentSdate;
+                    item.Regimenid = firstArv.Regimenid;
                 }
                 adapter.SaveEntity(item);
             }
