@@ -185,7 +185,7 @@ namespace PatientMan.Classes
                          join p in patient on e.PatientId equals p.PatientId
                          select new { PatientId = p.PatientId, Sex = p.Sex, Age = this.EndDate.Year - p.BirthYear, DateofArv = p.DateofArv, TreatmentEdate = e.TreatmentEdate }).ToList();
             var pat23copy = (from e in pat23
-                             where e.DateofArv != null || e.TreatmentEdate > e.DateofArv
+                             where e.DateofArv != null && e.TreatmentEdate > e.DateofArv
                              select new { PatientId = e.PatientId, Sex = e.Sex, Age = e.Age, DateofArv = e.DateofArv, TreatmentEdate = e.TreatmentEdate }).ToList();
 
             row23Cells[0] = pat23copy.Where(m => m.Age < 15).Where(m => m.Sex == 1).Count();
@@ -224,7 +224,7 @@ namespace PatientMan.Classes
                          join p in metaData.TblPatient on e.PatientId equals p.PatientId
                          select new { PatientId = p.PatientId, Sex = p.Sex, Age = this.EndDate.Year - p.BirthYear, DateofArv = p.DateofArv, TreatmentEdate = e.TreatmentEdate }).ToList();
             var pat24copy = (from e in pat24
-                             where e.DateofArv != null || e.TreatmentEdate > e.DateofArv
+                             where e.DateofArv != null && e.TreatmentEdate > e.DateofArv
                              select new { PatientId = e.PatientId, Sex = e.Sex, Age = e.Age, DateofArv = e.DateofArv, TreatmentEdate = e.TreatmentEdate }).ToList();
 
             row24Cells[0] = pat24copy.Where(m => m.Age < 15).Where(m => m.Sex == 1).Count();

@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using Datalib.DatabaseSpecific;
+using Datalib.EntityClasses;
 using DevExpress.XtraSpreadsheet;
 using PatientMan.Classes;
 using Xunit;
@@ -41,6 +43,9 @@ namespace PatientMan.Tests
         public void D28()
         {
             var c = Template("d8.xls");
+            // An ARV episode that ended before the patient's ARV start stays out of rows 23-24.
+            var a = new DataAccessAdapter(SettingInfo.Constr);
+            a.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "X1", PatientId = "P01", TreatmentId = "01", TreatmentSdate = new DateTime(2024, 1, 5), TreatmentEdate = new DateTime(2024, 1, 20), ReasonId = "10" });
             new clsD28 { spreed = c, BeginDate = ReportData.Begin, EndDate = ReportData.End }.Calculate();
             Assert.Equal(ReportData.Begin.ToShortDateString(), Text(c, "Common", 1, 1));
             Assert.Contains(ReportData.End.ToShortDateString(), Text(c, "D28", 45, 1));
@@ -51,7 +56,7 @@ namespace PatientMan.Tests
             Check(c, "D28", 21, 4, "1:P07");
             Check(c, "D28", 24, 4, "1:P09");
             Check(c, "D28", 25, 3, "1:P03", "2:P01,P07", "0:", "2:P04,P10");
-            Check(c, "D28", 26, 3, "1:P03", "0:");
+            Check(c, "D28", 26, 3, "1:P03", "1:P01");
             Check(c, "D28", 34, 3, "0:", "1:P05", "0:", "2:P04,P06");
             Check(c, "D28", 39, 3, "0:", "1:P05", "0:", "1:P06");
             Check(c, "D28", 49, 3, "0:", "0:", "0:", "1:P02");
