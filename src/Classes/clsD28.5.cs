@@ -64,9 +64,9 @@ namespace PatientMan.Classes {
             items = new string[4] { "", "", "", "" };
 
             
-            // This uses the same earliest-ending rule as above, applied to "02" records.
+            // Each patient keeps only the latest-ending "02" record.
             var LastArvs = treatmentCollection.Where(tr => tr.TreatmentId == "02")
-                    .GroupBy(tr => tr.PatientId).Select(g => g.OrderBy(p => p.TreatmentEdate).First())
+                    .GroupBy(tr => tr.PatientId).Select(g => g.OrderByDescending(p => p.TreatmentEdate).First())
                     .Where(p => p.TreatmentEdate >= BeginDate && p.TreatmentEdate <= EndDate)
                     .ToList();
 

@@ -43,9 +43,11 @@ namespace PatientMan.Tests
         public void D28()
         {
             var c = Template("d8.xls");
-            // An ARV episode that ended before the patient's ARV start stays out of rows 23-24.
+            // An ARV episode that ended before the patient's ARV start stays out of rows 23-24; of two "02" episodes the later one counts in row 50.
             var a = new DataAccessAdapter(SettingInfo.Constr);
             a.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "X1", PatientId = "P01", TreatmentId = "01", TreatmentSdate = new DateTime(2024, 1, 5), TreatmentEdate = new DateTime(2024, 1, 20), ReasonId = "10" });
+            a.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "X2", PatientId = "P04", TreatmentId = "02", TreatmentSdate = new DateTime(2023, 3, 1), TreatmentEdate = new DateTime(2023, 6, 1) });
+            a.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "X3", PatientId = "P04", TreatmentId = "02", TreatmentSdate = new DateTime(2023, 7, 1), TreatmentEdate = new DateTime(2024, 2, 15) });
             new clsD28 { spreed = c, BeginDate = ReportData.Begin, EndDate = ReportData.End }.Calculate();
             Assert.Equal(ReportData.Begin.ToShortDateString(), Text(c, "Common", 1, 1));
             Assert.Contains(ReportData.End.ToShortDateString(), Text(c, "D28", 45, 1));
@@ -60,6 +62,7 @@ namespace PatientMan.Tests
             Check(c, "D28", 34, 3, "0:", "1:P05", "0:", "2:P04,P06");
             Check(c, "D28", 39, 3, "0:", "1:P05", "0:", "1:P06");
             Check(c, "D28", 49, 3, "0:", "0:", "0:", "1:P02");
+            Check(c, "D28", 50, 3, "0:", "0:", "0:", "1:P04");
         }
 
         [Fact]
