@@ -113,9 +113,9 @@ namespace PatientMan.Classes
                       join q in meta.TblAgeGroup on p.Age equals q.Age.Value
                       select new
                       {
-                         // Grp1 is compared as stored, with no trimming.
+                         // Grp1 is trimmed so it matches the exact labels below.
                          PatientId = p.PatientId,
-                         Grp1 = q.Grp1
+                         Grp1 = q.Grp1.Trim()
                       }).ToList();
 
 
