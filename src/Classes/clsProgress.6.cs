@@ -703,7 +703,8 @@ namespace PatientMan.Classes
             // positive value or null leaves it unchanged. For example, an exam on the 3rd with
             // DayDiff -5 is counted as the 8th.
             var visits19 = (from m in exams
-                            where m.ExamDate.Value.AddDays(m.DayDiff < 0 ? Math.Abs(m.DayDiff.Value) : 0) >= BeginDate &&
+                            where m.ExamDate != null &&
+                            m.ExamDate.Value.AddDays(m.DayDiff < 0 ? Math.Abs(m.DayDiff.Value) : 0) >= BeginDate &&
                             m.ExamDate.Value.AddDays(m.DayDiff < 0 ? Math.Abs(m.DayDiff.Value) : 0) <= EndDate
                             group m by m.PatientId into g
                             select new
