@@ -99,8 +99,10 @@ namespace PatientMan.Controls
             // The patient's own collection is reused rather than a new one. Rows fetched here are
             // therefore the ones PatientInfor exposes, and Cancel relies on that.
             ClinicInfos = PatientInfor.TblExaminationInfos;
-            // Fetches only the examinations related to this patient.
-            adapter.FetchEntityCollection(ClinicInfos, PatientInfor.GetRelationInfoTblExaminationInfos());
+            // Fetches only the clinic examinations related to this patient.
+            IRelationPredicateBucket bucket = PatientInfor.GetRelationInfoTblExaminationInfos();
+            bucket.PredicateExpression.Add(predicate.PredicateExpression);
+            adapter.FetchEntityCollection(ClinicInfos, bucket);
         }
 
         #endregion
@@ -120,6 +122,7 @@ namespace PatientMan.Controls
                 RecordID = ClinicInfos[BindingContext[ClinicInfos].Position].UniqueKey
             };
             log.EventType = ClinicInfos[BindingContext[ClinicInfos].Position].IsNew ? "Add" : "Edit";
+            WriteLog(log);
             base.SaveRecord();
         }
 
@@ -169,8 +172,9 @@ namespace PatientMan.Controls
         private void ClinicDate_Validated(object sender, EventArgs e)
         {
             // Shares the exam date with the rest of the application. A cleared date leaves
-            // EditValue null, and the cast then throws.
-            common.visitdate = (DateTime)ClinicDate.EditValue;
+            // EditValue null, so it is not passed on.
+            if (ClinicDate.EditValue is DateTime)
+                common.visitdate = (DateTime)ClinicDate.EditValue;
         }
         #endregion
         #endregion
