@@ -72,6 +72,9 @@ namespace PatientMan.Controls
             bool isNew = position >= 0 && position < Diary.Count && Diary[position].IsNew;
             adapter.SaveEntityCollection(Diary, true, true);
             base.SaveRecord();
+            position = this.BindingContext[Diary].Position;
+            if (position < 0 || position >= Diary.Count)
+                return;
             LogInfo log = new LogInfo();
             log.PatientID = Diary[this.BindingContext[Diary].Position].PatientId;
             log.TableName = "Diary";
