@@ -196,7 +196,9 @@ namespace PatientMan.Controls
 
         private void ExamDate_Validated(object sender, EventArgs e)
         {
-            common.visitdate = (DateTime)ExamDate.EditValue;
+            int iPos = BindingContext[ExamInfos].Position;
+            if (ExamDate.EditValue is DateTime && iPos >= 0 && ExamInfos[iPos].IsNew == true)
+                common.visitdate = (DateTime)ExamDate.EditValue;
         }
 
         private void IsClinic_EditValueChanged(object sender, EventArgs e)
