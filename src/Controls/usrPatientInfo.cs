@@ -183,7 +183,8 @@ namespace PatientMan.Controls
         private void lookUpProvince_EditValueChanged(object sender, EventArgs e)
         {
             // A province entity is built from the key alone, with no fetch, only to get the
-            // district relation. EditValue must be non-null here.
+            // district relation. A null EditValue loads no districts.
+            if (ProvinceId.EditValue == null) return;
             TblProvinceEntity selectedRow = new TblProvinceEntity(ProvinceId.EditValue.ToString());
 
             districtCollection = selectedRow.TblDistricts;
@@ -196,8 +197,9 @@ namespace PatientMan.Controls
         {
             try
             {
-                // A null district value throws NullReferenceException, which this handler does not
-                // catch. Only InvalidCastException is shown to the user.
+                // A null district value loads no communes. Only InvalidCastException is shown to
+                // the user.
+                if (Districtid.EditValue == null) return;
                 TblDistrictEntity selectedRow = new TblDistrictEntity(Districtid.EditValue.ToString());
 
                 communeCollection = selectedRow.TblCommunes;
@@ -212,9 +214,10 @@ namespace PatientMan.Controls
         {
            
            // Referral values "02", "03" and "04" show the referral details group. This handler
-           // needs a non-null value.
-           grpReferral.Visible = ReferralID.EditValue.ToString() == "02" || ReferralID.EditValue.ToString() == "03" ||
-                                 ReferralID.EditValue.ToString() == "04";
+           // hides it when the value is null.
+           grpReferral.Visible = ReferralID.EditValue != null &&
+                                 (ReferralID.EditValue.ToString() == "02" || ReferralID.EditValue.ToString() == "03" ||
+                                  ReferralID.EditValue.ToString() == "04");
             
          
         }
