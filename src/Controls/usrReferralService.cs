@@ -76,8 +76,8 @@ namespace PatientMan.Controls
             // last field edited is not saved.
             this.BindingContext[ReferralService].EndCurrentEdit();
             adapter.SaveEntityCollection(this.ReferralService, true, true);
-            string pID = this.ReferralService[0].PatientId;
-            DateTime date = (DateTime)this.ReferralDate.EditValue;
+            string pID = this.ReferralService.Count > 0 ? this.ReferralService[0].PatientId : null;
+            DateTime? date = this.ReferralDate.EditValue as DateTime?;
         }
 
         public override void Cancel()
@@ -91,6 +91,8 @@ namespace PatientMan.Controls
         {
             // The entity is taken from the shared currency position, so it must be captured before
             // Remove shifts the position to another row.
+            if (this.BindingContext[ReferralService].Position < 0)
+                return;
             Deleted = this.ReferralService[this.BindingContext[ReferralService].Position];
             this.ReferralService.Remove(Deleted);
             this.adapter.DeleteEntity(Deleted);

@@ -436,6 +436,7 @@ namespace PatientMan.Tests
             OnRecord("S1", info =>
             {
                 Tab(info, "ReferralService");
+                Bar(info, "Delete"); // with no referrals yet, nothing to delete
                 foreach (int i in new[] { 0, 1 })
                 {
                     Bar(info, "Adnew");
