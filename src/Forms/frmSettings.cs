@@ -285,6 +285,11 @@ namespace PatientMan.Forms
       string path = Application.StartupPath + @"\Settings.lorrinor";
       doc.Load(path);
 
+      if (this.ProvinceId.EditValue == null || this.Districtid.EditValue == null || this.CommuneId.EditValue == null)
+      {
+        MessageBox.Show("Please select a province, district and commune.");
+        return;
+      }
       doc.GetElementsByTagName("ProvinceId")[0].InnerText = this.ProvinceId.EditValue.ToString();
       doc.GetElementsByTagName("DistictId")[0].InnerText = this.Districtid.EditValue.ToString();
       doc.GetElementsByTagName("CommuneId")[0].InnerText = this.CommuneId.EditValue.ToString();
@@ -321,17 +326,17 @@ namespace PatientMan.Forms
 				// The name carries only the day, e.g. a backup on 5 March 2024 becomes
 				// Data05032024.mdb; a second backup the same day targets the same path.
 				string todayname = SettingInfo.BackupFolder + @"\Data" + DateTime.Today.ToString("ddMMyyyy") + ".mdb";
-				// File.Copy without overwrite throws if today's file already exists; the empty
-				// catch below swallows that and every other failure, so no message is shown.
+				// File.Copy without overwrite throws if today's file already exists; the catch
+				// below reports that and every other failure in a message.
 				File.Copy(SettingInfo.DatabaseFile, todayname);
 
 				MessageBox.Show("Dữ liệu đã được sao lưu ra tệp " + todayname);
 				
       
 			}
-			catch
+			catch(Exception err)
 			{
-				
+				MessageBox.Show(err.Message);
 
 			}
 		}

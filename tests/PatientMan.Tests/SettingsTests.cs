@@ -166,7 +166,7 @@ namespace PatientMan.Tests
             Assert.Equal(File.ReadAllBytes(SettingInfo.DatabaseFile), File.ReadAllBytes(backup));
             File.Delete(backup);
 
-            // A folder chosen on the screen takes the next backup; a second backup that day leaves the first and says nothing.
+            // A folder chosen on the screen takes the next backup; a second backup that day leaves the first and says why.
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
             F<FolderBrowserDialog>(frm, "folderBrowserDialog").SelectedPath = folder;
             UiHelper.Answering(Open, () => PressButton(F<ButtonEdit>(frm, "BackupFolder")));
@@ -176,7 +176,7 @@ namespace PatientMan.Tests
             Assert.True(File.Exists(Path.Combine(folder, name)));
             File.WriteAllText(Path.Combine(folder, name), "first");
             boxes = UiHelper.Answering(Open, () => UiHelper.Click(F<BarItem>(frm, "barBackup")));
-            Assert.Empty(boxes);
+            Assert.Single(boxes);
             Assert.Equal("first", File.ReadAllText(Path.Combine(folder, name)));
         }
 
