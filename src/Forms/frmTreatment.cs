@@ -99,8 +99,8 @@ namespace PatientMan.Forms
             new clsUpdateReferralArv().UpdateArv();
             // Only records with TreatmentId "01" count; each patient's earliest such record by
             // start date wins.
-            // TreatmentSdate.Value throws if that record has no start date.
-            var records = TreatmentInfo.Where(m => m.TreatmentId == "01").GroupBy(m => m.PatientId).Select(m => m.OrderBy(p => p.TreatmentSdate).First()).ToList();
+            // Records with no start date are left out.
+            var records = TreatmentInfo.Where(m => m.TreatmentId == "01" && m.TreatmentSdate != null).GroupBy(m => m.PatientId).Select(m => m.OrderBy(p => p.TreatmentSdate).First()).ToList();
             
             foreach (var item in records)
             {

@@ -205,11 +205,12 @@ namespace PatientMan.Tests
             adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "k1", PatientId = "T1", TreatmentId = "01", TreatmentSdate = new DateTime(2021, 6, 1), Regimenid = "02" });
             adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "k2", PatientId = "T1", TreatmentId = "01", TreatmentSdate = new DateTime(2019, 1, 1), Regimenid = "01" });
             adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "k3", PatientId = "T3", TreatmentId = "03", TreatmentSdate = new DateTime(2019, 1, 1) });
+            adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "k4", PatientId = "T1", TreatmentId = "01", Regimenid = "03" }); // no start date yet
             var main = new frmMain();
             main.Show();
             var treatments = UiHelper.Open<frmTreatment>(main, "barTreatment");
             var grid = UiHelper.Field<GridControl>(treatments, "grdTreatmentInfo");
-            Assert.Equal("T1,T1,T3", Column(grid, "PatientId"));
+            Assert.Equal("T1,T1,T3,T1", Column(grid, "PatientId"));
             Assert.Equal("T3:PageTreatment", OpenedRecord(grid, 2));
 
             Assert.Single(UiHelper.Answering(f => DialogResult.OK, () => UiHelper.Click(UiHelper.Field<BarItem>(treatments, "barAutoUpdate"))));
