@@ -93,6 +93,8 @@ namespace PatientMan.Controls
         {
             // Capture the entity before Remove, because removal shifts the binding position to
             // another row.
+            if (this.BindingContext[PreClinicsInfos].Position < 0)
+                return;
             Deleted = PreClinicsInfos[this.BindingContext[PreClinicsInfos].Position];
             LogInfo log = new LogInfo();
             log.PatientID = Deleted.PatientId;

@@ -153,6 +153,8 @@ namespace PatientMan.Controls
         {
             // The entity is captured before it is removed, because removal shifts Position to
             // another row.
+            if (BindingContext[ClinicInfos].Position < 0)
+                return;
             Deleted = ClinicInfos[BindingContext[ClinicInfos].Position];
             LogInfo log = new LogInfo();
             log.PatientID = Deleted.PatientId;

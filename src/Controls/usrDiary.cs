@@ -47,6 +47,8 @@ namespace PatientMan.Controls
         {
             // The log is written before the entity is removed, while its PatientId and UniqueKey
             // are still read from the row at the current position.
+            if (this.BindingContext[Diary].Position < 0)
+                return;
             Deleted = Diary[this.BindingContext[Diary].Position];
             LogInfo log = new LogInfo();
             log.PatientID = Deleted.PatientId;

@@ -188,6 +188,8 @@ namespace PatientMan.Controls
         {
             // The current visit is removed from the bound list before it is deleted in the
             // database, so the screen no longer shows it. It stays in DeletedExam after removal.
+            if (BindingContext[ExamInfos].Position < 0)
+                return;
             DeletedExam = ExamInfos[BindingContext[ExamInfos].Position];
             ExamInfos.Remove(DeletedExam);
             adapter.DeleteEntity(DeletedExam);

@@ -124,6 +124,8 @@ namespace PatientMan.Controls
         {
             // The record to delete is the row at the current binding position, so the position
             // must already point at the row the user chose.
+            if (BindingContext[ReferralInfos].Position < 0)
+                return;
             Deleted = ReferralInfos[BindingContext[ReferralInfos].Position];
             var cseq = Deleted.TypeId;
             // Undoes what SaveRecord did for the same type code, so the two switches must list the

@@ -104,6 +104,8 @@ namespace PatientMan.Controls
         {
             // The entity removed is the one at the binding position. It is removed from the
             // collection before being deleted from the database.
+            if (this.BindingContext[TreatmentInfos].Position < 0)
+                return;
             Deleted = TreatmentInfos[this.BindingContext[TreatmentInfos].Position];
             TreatmentInfos.Remove(Deleted);
             adapter.DeleteEntity(Deleted);

@@ -227,6 +227,8 @@ namespace PatientMan.Forms
                     break;
                 case 7:
                     // The focused pregnancy and its children go from the data file and the shown collection.
+                    if (BindingContext[PatientInfo.TblPregnanceInfos].Position < 0)
+                        break;
                     TblPregnanceInfoEntity pregnance = PatientInfo.TblPregnanceInfos[BindingContext[PatientInfo.TblPregnanceInfos].Position];
                     foreach (TblChildEntity child in pregnance.TblChildren) adapter.DeleteEntity(child);
                     adapter.DeleteEntity(pregnance);
