@@ -169,7 +169,7 @@ namespace PatientMan.Tests
             Assert.Equal("P1,P2", Column(grid, "PatientId"));
             var date = grid.MainView.Columns.Single(c => c.Name == "ClinicDate");
             Assert.Equal(new DateTime(2021, 2, 4), grid.MainView.GetRowCellValue(1, date));
-            // gotoClinic (frmPatientInfo.2.cs) still selects PageVisitInfo; once it selects PageClinic this reads "P2:PageClinic".
+            // gotoClinic (frmPatientInfo.Navigation.cs) still selects PageVisitInfo; once it selects PageClinic this reads "P2:PageClinic".
             Assert.StartsWith("P2:", OpenedRecord(grid, 1));
             clinics.Close();
             main.Close();
