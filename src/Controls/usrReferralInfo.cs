@@ -285,7 +285,7 @@ namespace PatientMan.Controls
             // control, so that in-memory copy keeps its old DeathDate until it is reloaded.
             var p = new TblPatientEntity(PatientId);
             adapter.FetchEntity(p);
-            p.DeathDate = (DateTime) EndDate;
+            p.DeathDate = EndDate;
             adapter.SaveEntity(p, true, true);
         }
 

@@ -76,8 +76,6 @@ namespace PatientMan.Controls
             // last field edited is not saved.
             this.BindingContext[ReferralService].EndCurrentEdit();
             adapter.SaveEntityCollection(this.ReferralService, true, true);
-            string pID = this.ReferralService.Count > 0 ? this.ReferralService[0].PatientId : null;
-            DateTime? date = this.ReferralDate.EditValue as DateTime?;
         }
 
         public override void Cancel()

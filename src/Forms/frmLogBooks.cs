@@ -45,7 +45,7 @@ namespace PatientMan.Forms
             var apppath = Application.StartupPath;
             var filepath = apppath + "\\templates\\logbook2.xls";
             BarLogType.EditValue = LogTypes.Items[0];
-            LinqMetaData metaData = new Datalib.Linq.LinqMetaData((IDataAccessAdapter)adapter);
+            LinqMetaData metaData = new Datalib.Linq.LinqMetaData(adapter);
             var q = from g in metaData.TblPatient
                       where g.Dateofreferral == null
                       select g;
@@ -92,7 +92,7 @@ namespace PatientMan.Forms
                     this.barCohort.Enabled = false;
                     barYear.Enabled = true;
                    
-                    LinqMetaData metaData = new LinqMetaData((IDataAccessAdapter)adapter);
+                    LinqMetaData metaData = new LinqMetaData(adapter);
                     if (this.barYear.EditValue == null)
                     {
                        var qq = from g in metaData.TblPatient
@@ -213,7 +213,7 @@ namespace PatientMan.Forms
             // Uses the first CD4 on or after ARV start, or "N/A" when there is none. Month 0
             // shows this value.
             var qCD41 = cdatCD4.Count() > 0 ? cdatCD4.First().QuantityResult.ToString() : "N/A";
-            LinqMetaData metaData = new LinqMetaData((IDataAccessAdapter)adapter);
+            LinqMetaData metaData = new LinqMetaData(adapter);
             try
             {
                 
@@ -667,7 +667,7 @@ namespace PatientMan.Forms
 
         private void GenYearList()
         {
-            LinqMetaData metaData = new Datalib.Linq.LinqMetaData((IDataAccessAdapter)adapter);
+            LinqMetaData metaData = new Datalib.Linq.LinqMetaData(adapter);
             var nn = (from m in metaData.TblPatient
                       where m.DateofRegistration != null && m.HaveArvBefore==0
                       select new { year = m.DateofRegistration.Value.Year }).Distinct().ToList();
@@ -681,7 +681,7 @@ namespace PatientMan.Forms
             
             var yearSelected = this.barYear.EditValue.ToString();
             char[] delimiterChars = { ',' };
-            LinqMetaData metaData = new Datalib.Linq.LinqMetaData((IDataAccessAdapter)adapter);
+            LinqMetaData metaData = new Datalib.Linq.LinqMetaData(adapter);
             // Spaces are removed so that "2014, 2015" splits into exact year strings.
             yearSelected = yearSelected.Replace(" ", "");
             this.PatientLists.Clear();
@@ -746,7 +746,7 @@ namespace PatientMan.Forms
 
         private void barReload_ItemClick(object sender, ItemClickEventArgs e)
         {
-            LinqMetaData lip = new LinqMetaData((IDataAccessAdapter)adapter);
+            LinqMetaData lip = new LinqMetaData(adapter);
             var vp = from m in lip.TblPatient select m.PatientId;
             var gf = vp.ToList();
             foreach (var z in gf)
@@ -762,8 +762,7 @@ namespace PatientMan.Forms
         {
             TblPatientEntity p = new TblPatientEntity(patientid);
             this.adapter.FetchEntity(p);
-            EntityCollection<TblExaminationInfoEntity> exam = new EntityCollection<TblExaminationInfoEntity>();
-            exam = p.TblExaminationInfos;
+            EntityCollection<TblExaminationInfoEntity> exam = p.TblExaminationInfos;
             ISortExpression exam1 = new SortExpression(TblExaminationInfoFields.ExamDate | SortOperator.Ascending);
             // Sorted by ExamDate because each DayDiff is measured against the previous exam in
             // this order.

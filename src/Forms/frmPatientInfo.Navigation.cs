@@ -30,7 +30,7 @@ namespace PatientMan.Forms
             // The LINQ queries go through the form's own adapter, so they share its connection and
             // settings.
             LinqMetaData meta = new LinqMetaData();
-            meta.AdapterToUse = (IDataAccessAdapter)adapter;
+            meta.AdapterToUse = adapter;
             // Every list pairs a stored id (value) with the text the user sees (display).
             List<DisplayName<string, string>> tProv = (from q in meta.TblProvince select new DisplayName<string, string>{ value = q.Provinceid, display = q.Provincename}).ToList();
             // When SettingInfo.Language is 0 the V columns are shown; any other value shows the E

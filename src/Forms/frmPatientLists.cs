@@ -244,7 +244,6 @@ namespace PatientMan.Forms
             EntityCollection<TblExaminationInfoEntity> tblExaminationInfo = new EntityCollection<TblExaminationInfoEntity>();
             EntityCollection<TblPatientEntity> patients = new EntityCollection<TblPatientEntity>();
             EntityCollection<TblReferralsToEntity> tblReferralsToes = new EntityCollection<TblReferralsToEntity>();
-            var today = DateTime.Today;
             adapter.FetchEntityCollection(tblExaminationInfo, null);
             adapter.FetchEntityCollection(patients, null);
             adapter.FetchEntityCollection(tblReferralsToes, null);

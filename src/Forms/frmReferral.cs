@@ -47,14 +47,14 @@ namespace PatientMan.Forms
             var agencyentity = (from q in (metaData.TblAgency)
                          select new
                              {
-                                 AgencyTypeId = (string) (q.AgencyTypeId),
-                                 AgencyTypeName = (string) ((SettingInfo.Language == 0) ? (q.VAgencyTypeName): (q.EAgencyTypeName))
+                                 AgencyTypeId = q.AgencyTypeId,
+                                 AgencyTypeName = (SettingInfo.Language == 0) ? (q.VAgencyTypeName): (q.EAgencyTypeName)
                              }).ToList();
             var PatientsEntry = (from q in (metaData.TblPatient)
                           select new
                               {
-                                  PatientId = (string) (q.PatientId),
-                                  PatientName = (string) (q.PatientName)
+                                  PatientId = q.PatientId,
+                                  PatientName = q.PatientName
                               }).ToList();
             // Loads every referral with no filter. The lookup lists above must be set before
             // LoadData, so the grid columns can show names instead of ids.
