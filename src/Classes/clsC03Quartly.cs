@@ -178,7 +178,7 @@ namespace PatientMan.Classes
             // Patients with earlier ARV and a referral date are treated as transfers, not first
             // starts, so they are taken out of the new-start rows below.
             List<string> exceptions = (from p in entityCollection2
-                                       where p.HaveArvBefore == (short?)1 && p.Dateofreferral != null
+                                       where p.HaveArvBefore == (int)HaveArvBefore.HasBeenBefore && p.Dateofreferral != null
                                        select p.PatientId).ToList();
             var list3 = (from p in (from g in (from t in entityCollection3
                                                where t.TreatmentId == "01"
@@ -282,7 +282,7 @@ namespace PatientMan.Classes
                                 })
                                 .ToList();
             var registrations = (from p in entityCollection2
-                                 where (DateTime?)p.DateofRegistration >= BeginDate && (DateTime?)p.DateofRegistration <= EndDate && p.DateofArv != null && p.HaveArvBefore == (short?)1
+                                 where (DateTime?)p.DateofRegistration >= BeginDate && (DateTime?)p.DateofRegistration <= EndDate && p.DateofArv != null && p.HaveArvBefore == (int)HaveArvBefore.HasBeenBefore
                                  select new
                                  {
                                      PatientId = p.PatientId,

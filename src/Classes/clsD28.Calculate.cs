@@ -56,7 +56,7 @@ namespace PatientMan.Classes
             // Patients registered within the period, both dates inclusive, excluding those with
             // HaveArvBefore equal to 1. Age is EndDate's year minus birth year, so a patient born
             // in 2010 counts as 15 in a 2025 report whatever the birth month.
-            var plist = Patient.Where(m => m.DateofRegistration >= this.BeginDate && m.DateofRegistration <= this.EndDate && m.HaveArvBefore != 1).Select(p => new { PatientId = p.PatientId, Sex = p.Sex, Age = (this.EndDate.Year - p.BirthYear) }).ToList();
+            var plist = Patient.Where(m => m.DateofRegistration >= this.BeginDate && m.DateofRegistration <= this.EndDate && m.HaveArvBefore != (int)HaveArvBefore.HasBeenBefore).Select(p => new { PatientId = p.PatientId, Sex = p.Sex, Age = (this.EndDate.Year - p.BirthYear) }).ToList();
             // Bucket order is under-15 Sex 1, 15+ Sex 1, under-15 Sex 2, 15+ Sex 2, matching
             // columns 3 to 6. Patients with any other Sex value are in no bucket.
             t[0] = plist.Where(m => m.Age < 15).Where(m => m.Sex == 1).Count();

@@ -45,7 +45,7 @@ namespace PatientMan.Classes
             // DateofArv, so patients without a start date drop out. "!= 1" still keeps a null
             // HaveArvBefore.
             var pat19 = (from m in patient
-                         where m.DateofArv >= this.BeginDate && m.DateofArv <= this.EndDate && m.HaveArvBefore != 1
+                         where m.DateofArv >= this.BeginDate && m.DateofArv <= this.EndDate && m.HaveArvBefore != (int)HaveArvBefore.HasBeenBefore
                          select new { PatientId = m.PatientId, Sex = m.Sex, Age = this.EndDate.Year - m.BirthYear }).ToList();
 
             // Count and ID list use the same filters, so a count always equals the number of IDs
@@ -117,7 +117,7 @@ namespace PatientMan.Classes
             // Referred-in patients are those who had ARV before (HaveArvBefore == 1), have a start
             // date, and have a referral date inside the period.
             var pat21 = (from p in patient
-                         where p.Dateofreferral >= this.BeginDate && p.Dateofreferral <= this.EndDate && p.DateofArv != null && p.HaveArvBefore == 1
+                         where p.Dateofreferral >= this.BeginDate && p.Dateofreferral <= this.EndDate && p.DateofArv != null && p.HaveArvBefore == (int)HaveArvBefore.HasBeenBefore
                          select new { PatientId = p.PatientId, Sex = p.Sex, Age = this.EndDate.Year - p.BirthYear }).ToList();
 
             row21Cells[0] = pat21.Where(m => m.Age < 15).Where(m => m.Sex == 1).Count();

@@ -54,7 +54,7 @@ namespace PatientMan.Classes
             int[] arrCount = new int[4];
             // A patient with several treatment rows appears several times in list, so grouping by
             // PatientId and keeping the first keeps each patient counted once.
-            var list2 = list.Where(p => p.HaveArvBefore != 1 || p.HaveArvBefore == null).Select(p => new { PatientId = p.PatientId, Sex = p.Sex, Age = p.Age }).GroupBy(p => p.PatientId).Select(g => g.First()).ToList();
+            var list2 = list.Where(p => p.HaveArvBefore != (int)HaveArvBefore.HasBeenBefore || p.HaveArvBefore == null).Select(p => new { PatientId = p.PatientId, Sex = p.Sex, Age = p.Age }).GroupBy(p => p.PatientId).Select(g => g.First()).ToList();
             // Age is the year of the twelve-month end point minus BirthYear, so a patient born
             // 2000 who started ARV in March 2014 has Age 2015 - 2000 = 15 and falls in the
             // 15-and-over column.
@@ -82,7 +82,7 @@ namespace PatientMan.Classes
             arrPatientId = new string[4] { "", "", "", "" };
             // Only patients with prior ARV and a referral date count as transferred in; a
             // prior-ARV patient with no referral date appears in neither row 34 nor row 35.
-            list2 = list.Where(q => q.Dateofreferral != null && q.HaveArvBefore == 1).Select(q => new { PatientId = q.PatientId, Sex = q.Sex, Age = q.Age }).GroupBy(p => p.PatientId).Select(g => g.First()).ToList();
+            list2 = list.Where(q => q.Dateofreferral != null && q.HaveArvBefore == (int)HaveArvBefore.HasBeenBefore).Select(q => new { PatientId = q.PatientId, Sex = q.Sex, Age = q.Age }).GroupBy(p => p.PatientId).Select(g => g.First()).ToList();
             arrCount[0] = list2.Count(p => p.Age < 15 && p.Sex == 1);
             arrPatientId[0] = String.Join(",", list2.Where(p => p.Age < 15 && p.Sex == 1).Select(p => p.PatientId).ToArray());
             arrCount[1] = list2.Count(p => p.Age >= 15 && p.Sex == 1);

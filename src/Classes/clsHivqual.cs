@@ -325,7 +325,7 @@ namespace PatientMan.Classes
             // left out.
             List<TblPatientEntity> arvPatients = tblPatientEntities.Where(p => p.DateofArv >= thisBeginDate 
                                                                                && p.DateofArv <= thisEndDate
-                                                                               && p.HaveArvBefore != 1).ToList();
+                                                                               && p.HaveArvBefore != (int)HaveArvBefore.HasBeenBefore).ToList();
 
             // Each patient's earliest test "01" below 350, from any date. A null result fails the
             // comparison.
@@ -397,7 +397,7 @@ namespace PatientMan.Classes
 
             List<TblPatientEntity> arvPatients = tblPatientEntities.Where(p => p.DateofArv >= thisBeginDate
                                                                                && p.DateofArv <= thisEndDate
-                                                                               && p.HaveArvBefore != 1).ToList();
+                                                                               && p.HaveArvBefore != (int)HaveArvBefore.HasBeenBefore).ToList();
 
             // Only tests "01" are candidates for the baseline value.
             List<TblPreClinicsInfoEntity> cd4Patients = tblPreClinicsInfoEntities.Where(p => p.Testid == "01").ToList();

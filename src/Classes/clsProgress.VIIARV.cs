@@ -56,7 +56,7 @@ namespace PatientMan.Classes
             // never satisfies the first test, so such a patient gets in only through the
             // HaveArvBefore flag.
             var calculations12 = (from p in patients
-                                  where ((p.DateofArv != null && ((DateTime)p.DateofArv).Date < EndDate) || p.HaveArvBefore == 1) &&
+                                  where ((p.DateofArv != null && ((DateTime)p.DateofArv).Date < EndDate) || p.HaveArvBefore == (int)HaveArvBefore.HasBeenBefore) &&
                                   LastArv.Contains(p.PatientId) == false
                                   select new
                                   {
@@ -145,7 +145,7 @@ namespace PatientMan.Classes
             // below re-scans the patients.
             var calculations13 = from p in patients
                                  where ((DateTime?)p.DateofArv >= BeginDate && (DateTime?)p.DateofArv <= EndDate)
-                                 && p.HaveArvBefore != 1
+                                 && p.HaveArvBefore != (int)HaveArvBefore.HasBeenBefore
                                  select new
                                  {
                                      PatientId = p.PatientId,
@@ -342,7 +342,7 @@ namespace PatientMan.Classes
             var otherPatientSelects = from i in patients
                                       where ((DateTime?)i.DateofRegistration >= BeginDate &&
                                       (DateTime?)i.DateofRegistration <= EndDate &&
-                                      i.HaveArvBefore == 1)
+                                      i.HaveArvBefore == (int)HaveArvBefore.HasBeenBefore)
                                       select new
                                       {
                                           PatientId = i.PatientId,

@@ -183,7 +183,7 @@ namespace PatientMan.Classes
             // Referred patients registered in the period, excluding those with HaveArvBefore == 1.
             // Because the test is != 1, a null or any other value is kept.
             var _lTreferalNgoaiTru =
-                    (from m in _lPatient where m.Dateofreferral != null && m.DateofRegistration >= BeginDate && m.DateofRegistration <= EndDate && m.HaveArvBefore != 1 select new { PatientId = m.PatientId, Sex = m.Sex, Age = EndDate.Year - m.BirthYear}).ToList();
+                    (from m in _lPatient where m.Dateofreferral != null && m.DateofRegistration >= BeginDate && m.DateofRegistration <= EndDate && m.HaveArvBefore != (int)HaveArvBefore.HasBeenBefore select new { PatientId = m.PatientId, Sex = m.Sex, Age = EndDate.Year - m.BirthYear}).ToList();
             // Group 4 is the union of referred-in registrations and ReTreatment == 2 exams.
             // Duplicates are not removed, so a patient in both sources is counted twice.
             _lTreferalNgoaiTru.AddRange(_lNgoaiTruDieuTri2);

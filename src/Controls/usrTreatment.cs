@@ -75,7 +75,7 @@ namespace PatientMan.Controls
                 var item = parentForm.usrPatientInfo.PatientInfor;
                 // Patients flagged with earlier antiretroviral therapy (value 1) keep their
                 // existing DateofArv and Regimenid.
-                if(item.HaveArvBefore != 1)
+                if(item.HaveArvBefore != (int)HaveArvBefore.HasBeenBefore)
                 {
                     // If no entry has TreatmentId "01", First throws, the catch swallows it, and
                     // SaveEntity below is skipped, so the patient record is not saved at all. Both

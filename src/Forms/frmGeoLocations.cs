@@ -47,7 +47,7 @@ namespace PatientMan.Forms
 
 		public override void LoadData()
 		{
-			IPrefetchPath2 path = new PrefetchPath2(11);
+			IPrefetchPath2 path = new PrefetchPath2((int)EntityType.TblProvinceEntity);
 			// Prefetches districts and their communes in one fetch so the detail levels bind to
 			// loaded child collections.
 			path.Add(TblProvinceEntity.PrefetchPathTblDistricts).SubPath.Add(TblDistrictEntity.PrefetchPathTblCommunes);

@@ -280,7 +280,7 @@ namespace PatientMan.Forms
                 // For patients with earlier ARV, marks the month offset between ARV start and
                 // registration. If the registration date is missing, .Value throws, the message is
                 // shown and the offset stays 0.
-                beginReTreatment = p.HaveArvBefore == 1 ? common.MonthDiff(p.DateofArv.Value, p.DateofRegistration.Value) : 0;
+                beginReTreatment = p.HaveArvBefore == (int)HaveArvBefore.HasBeenBefore ? common.MonthDiff(p.DateofArv.Value, p.DateofRegistration.Value) : 0;
             }
             catch (Exception ex)
             {
@@ -304,7 +304,7 @@ namespace PatientMan.Forms
                 }
                 StatusList.Add(q);
             }
-            if (p.HaveArvBefore == 1)
+            if (p.HaveArvBefore == (int)HaveArvBefore.HasBeenBefore)
             {
                 try
                 {

@@ -110,7 +110,7 @@ namespace PatientMan.Forms
                 adapter.FetchEntity(patient);
                 // Patients with HaveArvBefore equal to 1 keep their existing ARV date and regimen;
                 // every other value, including unset, is overwritten.
-                if (patient.HaveArvBefore != 1)
+                if (patient.HaveArvBefore != (int)HaveArvBefore.HasBeenBefore)
                 {
                     patient.DateofArv = DateArv;   
                     patient.Regimenid = item.Regimenid;

@@ -26,7 +26,7 @@ namespace PatientMan.Classes.Actions
         {
             var list = (from q in meta.TblPatient
                         where q.Dateofreferral != null &&
-                           q.HaveArvBefore == 1
+                           q.HaveArvBefore == (int)HaveArvBefore.HasBeenBefore
                         select q).ToList();
             foreach (var x in list)
             {
