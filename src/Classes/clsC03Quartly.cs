@@ -49,14 +49,14 @@ namespace PatientMan.Classes
             int num = 0;
             var text = "";
             List<string> list = (from m in entityCollection2
-                                 where (DateTime?)m.DateofRegistration >= BeginDate && (DateTime?)m.DateofRegistration <= EndDate && (m.DateofArv == null || (m.DateofArv >= m.DateofRegistration))
+                                 where m.DateofRegistration >= BeginDate && m.DateofRegistration <= EndDate && (m.DateofArv == null || (m.DateofArv >= m.DateofRegistration))
                                  select m.PatientId).ToList();
             num = list.Count();
             text = string.Join(",", list.ToArray());
             var num2 = 0;
             var text2 = "";
             var ends = (from p in (from g in (from p in entityCollection
-                                              where (DateTime?)p.ExamDate < EndDate
+                                              where p.ExamDate < EndDate
                                               select p).GroupBy((TblExaminationInfoEntity q) => q.PatientId)
                                    select g).Select(delegate (IGrouping<string, TblExaminationInfoEntity> g)
                                    {
@@ -65,12 +65,12 @@ namespace PatientMan.Classes
                                        // patient in this row once a later one exists.
                                        return g.OrderByDescending((TblExaminationInfoEntity m) => m.ExamDate).First();
                                    })
-                        where (DateTime?)p.EndExamDate == null || (DateTime?)p.EndExamDate > EndDate
+                        where p.EndExamDate == null || p.EndExamDate > EndDate
                         select p.PatientId).ToList();
             // A patient with ARV started on or before EndDate drops out even if the latest
             // examination is still open. A null DateofArv keeps the patient in.
             List<string> list2 = (from s in (from p in entityCollection2
-                                             where (DateTime?)p.DateofArv > EndDate || p.DateofArv == null
+                                             where p.DateofArv > EndDate || p.DateofArv == null
                                              select p).Where((TblPatientEntity n) => ends.Contains(n.PatientId))
                                   select s.PatientId).ToList();
             num2 = list2.Count();
@@ -89,7 +89,7 @@ namespace PatientMan.Classes
                                                                              // period.
                                                                              return g.OrderBy((TblTreatmentInfoEntity p) => p.TreatmentSdate).First();
                                                                          })
-                                                           where (DateTime?)tr.TreatmentSdate >= BeginDate && (DateTime?)tr.TreatmentSdate <= EndDate
+                                                           where tr.TreatmentSdate >= BeginDate && tr.TreatmentSdate <= EndDate
                                                            select tr)
                                                   select m).ToList();
             // The join drops treatment rows whose PatientId has no patient record. A PatientId
@@ -134,7 +134,7 @@ namespace PatientMan.Classes
         ""
             };
             var list = (from p in entityCollection3
-                        where (DateTime?)p.TreatmentSdate < BeginDate && p.TreatmentId == "01"
+                        where p.TreatmentSdate < BeginDate && p.TreatmentId == "01"
                         select p).GroupBy((TblTreatmentInfoEntity q) => q.PatientId).Select(delegate (IGrouping<string, TblTreatmentInfoEntity> g)
                         {
                             // Takes each patient's latest "01" treatment started before BeginDate.
@@ -148,7 +148,7 @@ namespace PatientMan.Classes
                             // Still on treatment at BeginDate means no end date, or an end
                             // strictly after BeginDate. An end on BeginDate itself counts as
                             // stopped.
-                            return treatmentEdate == null || (DateTime?)treatmentEdate > BeginDate;
+                            return treatmentEdate == null || treatmentEdate > BeginDate;
                         })
                         .Select((TblTreatmentInfoEntity t) => new
                         {
@@ -191,7 +191,7 @@ namespace PatientMan.Classes
                                         // here.
                                         return g.OrderBy((TblTreatmentInfoEntity m) => m.TreatmentSdate).First();
                                     })
-                         where (DateTime?)p.TreatmentSdate >= BeginDate && (DateTime?)p.TreatmentSdate <= EndDate
+                         where p.TreatmentSdate >= BeginDate && p.TreatmentSdate <= EndDate
                          select new
                          {
                              PatientId = p.PatientId,
@@ -219,7 +219,7 @@ namespace PatientMan.Classes
         ""
             };
             var reTreatExams = (from m in entityCollection
-                                where (DateTime?)m.ExamDate >= BeginDate && (DateTime?)m.ExamDate <= EndDate && m.ReTreatment == (short?)1
+                                where m.ExamDate >= BeginDate && m.ExamDate <= EndDate && m.ReTreatment == (short?)1
                                 select m).ToList();
             var lastExams = reTreatExams.Join(entityCollection2, (TblExaminationInfoEntity e) => e.PatientId, (TblPatientEntity p) => p.PatientId, (TblExaminationInfoEntity e, TblPatientEntity p) => new
                                 {
@@ -265,7 +265,7 @@ namespace PatientMan.Classes
         ""
             };
             var reTreatments = (from e in entityCollection
-                                where (DateTime?)e.ExamDate >= BeginDate && (DateTime?)e.ExamDate <= EndDate && e.ReTreatment == (short?)2
+                                where e.ExamDate >= BeginDate && e.ExamDate <= EndDate && e.ReTreatment == (short?)2
                                 select e).Join(entityCollection2, (TblExaminationInfoEntity p) => p.PatientId, (TblPatientEntity q) => q.PatientId, (TblExaminationInfoEntity p, TblPatientEntity q) => new
                                 {
                                     PatientId = p.PatientId,
@@ -282,7 +282,7 @@ namespace PatientMan.Classes
                                 })
                                 .ToList();
             var registrations = (from p in entityCollection2
-                                 where (DateTime?)p.DateofRegistration >= BeginDate && (DateTime?)p.DateofRegistration <= EndDate && p.DateofArv != null && p.HaveArvBefore == (int)HaveArvBefore.HasBeenBefore
+                                 where p.DateofRegistration >= BeginDate && p.DateofRegistration <= EndDate && p.DateofArv != null && p.HaveArvBefore == (int)HaveArvBefore.HasBeenBefore
                                  select new
                                  {
                                      PatientId = p.PatientId,
@@ -329,7 +329,7 @@ namespace PatientMan.Classes
             // patient with two "01" records ending in the period for the same reason is listed
             // twice.
             var list7 = (from p in entityCollection3
-                         where (DateTime?)p.TreatmentEdate >= BeginDate && p.TreatmentId == "01" && (DateTime?)p.TreatmentEdate <= EndDate && p.ReasonId == "09"
+                         where p.TreatmentEdate >= BeginDate && p.TreatmentId == "01" && p.TreatmentEdate <= EndDate && p.ReasonId == "09"
                          select p)
                 .Join(entityCollection4, (TblTreatmentInfoEntity p) => p.Regimenid, (TblRegimenEntity q) => q.Regimenid, (TblTreatmentInfoEntity p, TblRegimenEntity q) => new
                 {
@@ -352,7 +352,7 @@ namespace PatientMan.Classes
         ""
             };
             var list8 = (from p in entityCollection3
-                         where (DateTime?)p.TreatmentEdate >= BeginDate && p.TreatmentId == "01" && (DateTime?)p.TreatmentEdate <= EndDate && p.ReasonId == "10"
+                         where p.TreatmentEdate >= BeginDate && p.TreatmentId == "01" && p.TreatmentEdate <= EndDate && p.ReasonId == "10"
                          select p)
                 .Join(entityCollection4, (TblTreatmentInfoEntity p) => p.Regimenid, (TblRegimenEntity q) => q.Regimenid, (TblTreatmentInfoEntity p, TblRegimenEntity q) => new
                 {
@@ -375,7 +375,7 @@ namespace PatientMan.Classes
         ""
             };
             var list9 = (from p in entityCollection3
-                         where (DateTime?)p.TreatmentEdate >= BeginDate && p.TreatmentId == "01" && (DateTime?)p.TreatmentEdate <= EndDate && p.ReasonId == "11"
+                         where p.TreatmentEdate >= BeginDate && p.TreatmentId == "01" && p.TreatmentEdate <= EndDate && p.ReasonId == "11"
                          select p)
                 .Join(entityCollection4, (TblTreatmentInfoEntity p) => p.Regimenid, (TblRegimenEntity q) => q.Regimenid, (TblTreatmentInfoEntity p, TblRegimenEntity q) => new
                 {
@@ -398,7 +398,7 @@ namespace PatientMan.Classes
         ""
             };
             var list10 = (from p in (from g in (from t in entityCollection3
-                                                where (DateTime?)t.TreatmentSdate < EndDate && t.TreatmentId == "01"
+                                                where t.TreatmentSdate < EndDate && t.TreatmentId == "01"
                                                 select t).GroupBy((TblTreatmentInfoEntity q) => q.PatientId)
                                      select g).Select(delegate (IGrouping<string, TblTreatmentInfoEntity> g)
                                      {
@@ -442,7 +442,7 @@ namespace PatientMan.Classes
                           })
                           .ToList();
             var exams = (from e in entityCollection
-                         where (DateTime?)e.ExamDate <= EndDate
+                         where e.ExamDate <= EndDate
                          select e).GroupBy((TblExaminationInfoEntity p) => p.PatientId)
                          .Select(delegate (IGrouping<string, TblExaminationInfoEntity> g)
                          {
@@ -453,8 +453,7 @@ namespace PatientMan.Classes
                          })
                          .Where(delegate (TblExaminationInfoEntity p)
                          {
-                             short? outPatientTreatment = p.OutPatientTreatment;
-                             return outPatientTreatment == (short?)1;
+                             return p.OutPatientTreatment == (short?)1;
                          })
                          .ToList();
             var list12 = exams.Join(list11, (TblExaminationInfoEntity p) => p.PatientId, q => q.PatientId, (p, q) => new

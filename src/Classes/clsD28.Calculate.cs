@@ -43,8 +43,6 @@ namespace PatientMan.Classes
         }
         void R6()
         {
-            var _w = _R6;
-            var metaData = new Datalib.Linq.LinqMetaData(adapter);
             var ExaminationInfo = new EntityCollection<TblExaminationInfoEntity>();
             var Patient = new EntityCollection<TblPatientEntity>();
             // Both tables are fetched in full with no filter, and all filtering below runs in

@@ -21,7 +21,6 @@ namespace PatientMan.Classes
         /// </summary>
         private void R7()
         {
-            Worksheet w = this._R7;
             EntityCollection<TblPatientEntity> patient = new EntityCollection<TblPatientEntity>();
             EntityCollection<TblReferralsToEntity> referal = new EntityCollection<TblReferralsToEntity>();
             EntityCollection<TblTreatmentInfoEntity> treatment = new EntityCollection<TblTreatmentInfoEntity>();

@@ -15,13 +15,8 @@ namespace PatientMan.Classes
         /// </summary>
         private void R8()
         {
-            var ws = _R8;
             /*Kết thúc : Tổng số bệnh nhân hiện còn sống sót đang tiếp tục nhận thuốc ARV*/
 
-            EntityCollection<TblPatientEntity> result = new EntityCollection<TblPatientEntity>();
-            EntityCollection<TblReferralsToEntity> refer = new EntityCollection<TblReferralsToEntity>();
-            EntityCollection<TblTreatmentInfoEntity> tblTreatment = new EntityCollection<TblTreatmentInfoEntity>();
-            EntityCollection<TblExaminationInfoEntity> examination = new EntityCollection<TblExaminationInfoEntity>();
             EntityCollection<TblPatientEntity> tblpatient2 = new EntityCollection<TblPatientEntity>();
             EntityCollection<TblTreatmentInfoEntity> tblTreatment2 = new EntityCollection<TblTreatmentInfoEntity>();
 

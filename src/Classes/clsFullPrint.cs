@@ -18,15 +18,11 @@ namespace PatientMan.Classes
     public void PrintOut(List<string> PatientLists)
     {
 
-      var metaData = new LinqMetaData(adapter);
       var patients = new EntityCollection<TblPatientEntity>();
       var examinations = new EntityCollection<TblExaminationInfoEntity>();
       var preClinics = new EntityCollection<TblPreClinicsInfoEntity>();
       var treatments = new EntityCollection<TblTreatmentInfoEntity>();
 
-      var preClinicsExtra1 = new EntityCollection<TblPreClinicsInfoEntity>();
-      var preClinicsExtra2 = new EntityCollection<TblPreClinicsInfoEntity>();
-      var preClinicsExtra3 = new EntityCollection<TblPreClinicsInfoEntity>();
 
       // Whole tables are loaded with no filter. Selection and the "latest" picks below all run in
       // memory.

@@ -46,7 +46,7 @@ namespace PatientMan.Classes {
                              where p.Sex == 1
                              select p).ToList();
             var tmpAncQry2 = (from p in tmpAncQry
-                              join q in meta.TblAgeGroup on (int)p.Age equals q.Age.Value
+                              join q in meta.TblAgeGroup on p.Age equals q.Age.Value
                               select new {
                                   PatientId = p.PatientId,
                                   Grp2 = q.Grp2
@@ -82,7 +82,7 @@ namespace PatientMan.Classes {
                               where p.Sex == 2
                               select p).ToList();
             var tmpPncQry3 = (from p in tmpPncQry2
-                              join q in meta.TblAgeGroup on (int)p.Age equals q.Age.Value
+                              join q in meta.TblAgeGroup on p.Age equals q.Age.Value
                               select new {
                                   PatientId = p.PatientId,
                                   Grp2 = q.Grp2

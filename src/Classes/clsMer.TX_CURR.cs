@@ -108,32 +108,32 @@ namespace PatientMan.Classes
             // row as their count; elements 6 and 7 of the arrays are never written to the sheet.
             int r = 52;
 
-            ((Range)_Rep.Cells[r++, 2]).Value = i[0];
-            ((Range)_Tracking.Cells[r-1, 2]).Value = s[0];
-            ((Range)_Rep.Cells[r++, 2]).Value = i[1];
-            ((Range)_Tracking.Cells[r-1, 2]).Value = s[1];
-            ((Range)_Rep.Cells[r++, 2]).Value = i[2];
-            ((Range)_Tracking.Cells[r-1, 2]).Value = s[2];
-            ((Range)_Rep.Cells[r++, 2]).Value = i[3];
-            ((Range)_Tracking.Cells[r-1, 2]).Value = s[3];
-            ((Range)_Rep.Cells[r++, 2]).Value = i[4];
-            ((Range)_Tracking.Cells[r-1, 2]).Value = s[4];
-            ((Range)_Rep.Cells[r++, 2]).Value = i[5];
-            ((Range)_Tracking.Cells[r-1, 2]).Value = s[5];
+            _Rep.Cells[r++, 2].Value = i[0];
+            _Tracking.Cells[r-1, 2].Value = s[0];
+            _Rep.Cells[r++, 2].Value = i[1];
+            _Tracking.Cells[r-1, 2].Value = s[1];
+            _Rep.Cells[r++, 2].Value = i[2];
+            _Tracking.Cells[r-1, 2].Value = s[2];
+            _Rep.Cells[r++, 2].Value = i[3];
+            _Tracking.Cells[r-1, 2].Value = s[3];
+            _Rep.Cells[r++, 2].Value = i[4];
+            _Tracking.Cells[r-1, 2].Value = s[4];
+            _Rep.Cells[r++, 2].Value = i[5];
+            _Tracking.Cells[r-1, 2].Value = s[5];
 
 
-            ((Range)_Rep.Cells[r++, 2]).Value = ti[0];
-            ((Range)_Tracking.Cells[r - 1, 2]).Value = ts[0];
-            ((Range)_Rep.Cells[r++, 2]).Value = ti[1];
-            ((Range)_Tracking.Cells[r - 1, 2]).Value = ts[1];
-            ((Range)_Rep.Cells[r++, 2]).Value = ti[2];
-            ((Range)_Tracking.Cells[r - 1, 2]).Value = ts[2];
-            ((Range)_Rep.Cells[r++, 2]).Value = ti[3];
-            ((Range)_Tracking.Cells[r - 1, 2]).Value = ts[3];
-            ((Range)_Rep.Cells[r++, 2]).Value = ti[4];
-            ((Range)_Tracking.Cells[r - 1, 2]).Value = ts[4];
-            ((Range)_Rep.Cells[r++, 2]).Value = ti[5];
-            ((Range)_Tracking.Cells[r - 1, 2]).Value = ts[5];
+            _Rep.Cells[r++, 2].Value = ti[0];
+            _Tracking.Cells[r - 1, 2].Value = ts[0];
+            _Rep.Cells[r++, 2].Value = ti[1];
+            _Tracking.Cells[r - 1, 2].Value = ts[1];
+            _Rep.Cells[r++, 2].Value = ti[2];
+            _Tracking.Cells[r - 1, 2].Value = ts[2];
+            _Rep.Cells[r++, 2].Value = ti[3];
+            _Tracking.Cells[r - 1, 2].Value = ts[3];
+            _Rep.Cells[r++, 2].Value = ti[4];
+            _Tracking.Cells[r - 1, 2].Value = ts[4];
+            _Rep.Cells[r++, 2].Value = ti[5];
+            _Tracking.Cells[r - 1, 2].Value = ts[5];
         }
 
     }

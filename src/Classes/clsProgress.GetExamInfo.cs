@@ -43,9 +43,9 @@ namespace PatientMan.Classes
                  select m.PatientId).ToList().Count()
             };
 
-            ((Range)_Progress.Cells[11, 3]).Value = list[0];
+            _Progress.Cells[11, 3].Value = list[0];
 
-            ((Range)_Progress.Cells[11, 7]).Value = list[1];
+            _Progress.Cells[11, 7].Value = list[1];
 
 
             // The patient of each exam counted in the first cell, once per exam. The second cell is
@@ -63,9 +63,9 @@ namespace PatientMan.Classes
                 ""
             };
 
-            ((Range)_Tracking.Cells[11, 3]).Value = list2[0];
+            _Tracking.Cells[11, 3].Value = list2[0];
 
-            ((Range)_Tracking.Cells[11, 7]).Value = list2[1];
+            _Tracking.Cells[11, 7].Value = list2[1];
 
 
             //进行计算
@@ -97,13 +97,13 @@ namespace PatientMan.Classes
                 register.Where( m=>m.Age >= 15 && m.Sex == 2 ).Count()
             };
 
-            ((Range)_Progress.Cells[12, 3]).Value = registerList[0]; //"0到1岁(不含1岁)",
-            ((Range)_Progress.Cells[12, 4]).Value = registerList[1]; //"1到14岁",
-            ((Range)_Progress.Cells[12, 5]).Value = registerList[2]; //"15岁以上",
+            _Progress.Cells[12, 3].Value = registerList[0]; //"0到1岁(不含1岁)",
+            _Progress.Cells[12, 4].Value = registerList[1]; //"1到14岁",
+            _Progress.Cells[12, 5].Value = registerList[2]; //"15岁以上",
 
-            ((Range)_Progress.Cells[12, 7]).Value = registerList[3]; //"0到1岁(不含1岁)",
-            ((Range)_Progress.Cells[12, 8]).Value = registerList[4]; //"1到14岁",
-            ((Range)_Progress.Cells[12, 9]).Value = registerList[5]; //"15岁以上",
+            _Progress.Cells[12, 7].Value = registerList[3]; //"0到1岁(不含1岁)",
+            _Progress.Cells[12, 8].Value = registerList[4]; //"1到14岁",
+            _Progress.Cells[12, 9].Value = registerList[5]; //"15岁以上",
 
 
             // Each string holds the IDs of the matching count cell, comma-joined in query order.
@@ -130,13 +130,13 @@ namespace PatientMan.Classes
                 .Select( p => p.PatientId ).ToArray() )
             };
 
-            ((Range)_Tracking.Cells[12, 3]).Value = registerList2[0]; //"0到1岁(不含1岁)",
-            ((Range)_Tracking.Cells[12, 4]).Value = registerList2[1]; //"1到14岁",
-            ((Range)_Tracking.Cells[12, 5]).Value = registerList2[2]; //"15岁以上",
+            _Tracking.Cells[12, 3].Value = registerList2[0]; //"0到1岁(不含1岁)",
+            _Tracking.Cells[12, 4].Value = registerList2[1]; //"1到14岁",
+            _Tracking.Cells[12, 5].Value = registerList2[2]; //"15岁以上",
 
-            ((Range)_Tracking.Cells[12, 7]).Value = registerList2[3]; //"0到1岁(不含1岁)",
-            ((Range)_Tracking.Cells[12, 8]).Value = registerList2[4]; //"1到14岁",
-            ((Range)_Tracking.Cells[12, 9]).Value = registerList2[5]; //"15岁以上",
+            _Tracking.Cells[12, 7].Value = registerList2[3]; //"0到1岁(不含1岁)",
+            _Tracking.Cells[12, 8].Value = registerList2[4]; //"1到14岁",
+            _Tracking.Cells[12, 9].Value = registerList2[5]; //"15岁以上",
 
 
             //进行计算
@@ -180,13 +180,13 @@ namespace PatientMan.Classes
                 query2.Where( m=>m.Age >= 15 && m.Sex == 2 ).Count()
             };
 
-            ((Range)_Progress.Cells[13, 3]).Value = followList[0]; //"0到1岁(不含1岁)",
-            ((Range)_Progress.Cells[13, 4]).Value = followList[1]; //"1到14岁",
-            ((Range)_Progress.Cells[13, 5]).Value = followList[2]; //"15岁以上",
+            _Progress.Cells[13, 3].Value = followList[0]; //"0到1岁(不含1岁)",
+            _Progress.Cells[13, 4].Value = followList[1]; //"1到14岁",
+            _Progress.Cells[13, 5].Value = followList[2]; //"15岁以上",
 
-            ((Range)_Progress.Cells[13, 7]).Value = followList[3]; //"0到1岁(不含1岁)",
-            ((Range)_Progress.Cells[13, 8]).Value = followList[4]; //"1到14岁",
-            ((Range)_Progress.Cells[13, 9]).Value = followList[5]; //"15岁以上",
+            _Progress.Cells[13, 7].Value = followList[3]; //"0到1岁(不含1岁)",
+            _Progress.Cells[13, 8].Value = followList[4]; //"1到14岁",
+            _Progress.Cells[13, 9].Value = followList[5]; //"15岁以上",
 
             // These ID lists are built from the same query2 rows as the counts above, so each list
             // has exactly as many IDs as its count.
@@ -212,13 +212,13 @@ namespace PatientMan.Classes
                 .Select( p => p.PatientId ).ToArray() )
             };
 
-            ((Range)_Tracking.Cells[13, 3]).Value = followList2[0]; //"0到1岁(不含1岁)",
-            ((Range)_Tracking.Cells[13, 4]).Value = followList2[1]; //"1到14岁",
-            ((Range)_Tracking.Cells[13, 5]).Value = followList2[2]; //"15岁以上",
+            _Tracking.Cells[13, 3].Value = followList2[0]; //"0到1岁(不含1岁)",
+            _Tracking.Cells[13, 4].Value = followList2[1]; //"1到14岁",
+            _Tracking.Cells[13, 5].Value = followList2[2]; //"15岁以上",
 
-            ((Range)_Tracking.Cells[13, 7]).Value = followList2[3]; //"0到1岁(不含1岁)",
-            ((Range)_Tracking.Cells[13, 8]).Value = followList2[4]; //"1到14岁",
-            ((Range)_Tracking.Cells[13, 9]).Value = followList2[5]; //"15岁以上",
+            _Tracking.Cells[13, 7].Value = followList2[3]; //"0到1岁(不含1岁)",
+            _Tracking.Cells[13, 8].Value = followList2[4]; //"1到14岁",
+            _Tracking.Cells[13, 9].Value = followList2[5]; //"15岁以上",
         }
     }
 }

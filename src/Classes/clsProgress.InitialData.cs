@@ -17,12 +17,9 @@ namespace PatientMan.Classes
 
         private void InitialData()
         {
-            LinqMetaData metadata = new LinqMetaData(adapter);
 
             int row = 0;
 
-            DateTime date1 = BeginDate;
-            DateTime date2 = EndDate;
 
             var patient = new EntityCollection<TblPatientEntity>();
             var treatment = new EntityCollection<TblTreatmentInfoEntity>();

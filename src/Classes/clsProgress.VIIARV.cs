@@ -22,7 +22,6 @@ namespace PatientMan.Classes
         /// </summary>
         private void VIIARV()
         {
-            LinqMetaData linq = new LinqMetaData(adapter);
 
             EntityCollection<TblPatientEntity> patients = new EntityCollection<TblPatientEntity>();
             EntityCollection<TblTreatmentInfoEntity> tblTreatmentInfos = new EntityCollection<TblTreatmentInfoEntity>();
@@ -144,7 +143,7 @@ namespace PatientMan.Classes
             // patient is left out. The query is never materialized, so each of the twelve queries
             // below re-scans the patients.
             var calculations13 = from p in patients
-                                 where ((DateTime?)p.DateofArv >= BeginDate && (DateTime?)p.DateofArv <= EndDate)
+                                 where (p.DateofArv >= BeginDate && p.DateofArv <= EndDate)
                                  && p.HaveArvBefore != (int)HaveArvBefore.HasBeenBefore
                                  select new
                                  {
@@ -318,7 +317,7 @@ namespace PatientMan.Classes
             // Selects exams in the period that are marked ReTreatment 2. These add to the patients
             // registered in the period below.
             var calculations15 = from p in exams
-                                 where (((DateTime?)p.ExamDate >= BeginDate && (DateTime?)p.ExamDate <= EndDate) && p.ReTreatment == 2)
+                                 where ((p.ExamDate >= BeginDate && p.ExamDate <= EndDate) && p.ReTreatment == 2)
                                  select p;
 
             // The lifted comparison is false when either date is null, so only exams strictly
@@ -340,8 +339,8 @@ namespace PatientMan.Classes
 
             // Selects patients registered within the period who carry HaveArvBefore 1.
             var otherPatientSelects = from i in patients
-                                      where ((DateTime?)i.DateofRegistration >= BeginDate &&
-                                      (DateTime?)i.DateofRegistration <= EndDate &&
+                                      where (i.DateofRegistration >= BeginDate &&
+                                      i.DateofRegistration <= EndDate &&
                                       i.HaveArvBefore == (int)HaveArvBefore.HasBeenBefore)
                                       select new
                                       {
@@ -434,8 +433,8 @@ namespace PatientMan.Classes
             // Selects treatment 01 records that ended within the period with ReasonId "09". The
             // rows for 37 and 38 repeat this pattern with reasons "11" and "10".
             var calculations16 = from t in tblTreatmentInfos
-                                 where ((DateTime?)t.TreatmentEdate >= BeginDate &&
-                                 (DateTime?)t.TreatmentEdate <= EndDate &&
+                                 where (t.TreatmentEdate >= BeginDate &&
+                                 t.TreatmentEdate <= EndDate &&
                                  t.ReasonId == "09" && t.TreatmentId == "01")
                                  select t;
 
@@ -522,8 +521,8 @@ namespace PatientMan.Classes
             cd12 = new string[6] { "", "", "", "", "", "" };
 
             var calculations17 = from t in tblTreatmentInfos
-                                 where ((DateTime?)t.TreatmentEdate >= BeginDate &&
-                                 (DateTime?)t.TreatmentEdate <= EndDate &&
+                                 where (t.TreatmentEdate >= BeginDate &&
+                                 t.TreatmentEdate <= EndDate &&
                                  t.ReasonId == "11" && t.TreatmentId == "01")
                                  select t;
 
@@ -606,8 +605,8 @@ namespace PatientMan.Classes
             cd12 = new string[6] { "", "", "", "", "", "" };
 
             var calculations18 = from t in tblTreatmentInfos
-                                 where ((DateTime?)t.TreatmentEdate >= BeginDate &&
-                                 (DateTime?)t.TreatmentEdate <= EndDate && t.ReasonId == "10" && t.TreatmentId == "01")
+                                 where (t.TreatmentEdate >= BeginDate &&
+                                 t.TreatmentEdate <= EndDate && t.ReasonId == "10" && t.TreatmentId == "01")
                                  select t;
 
             var joins18 = from k in calculations18

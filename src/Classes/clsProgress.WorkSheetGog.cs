@@ -23,7 +23,6 @@ namespace PatientMan.Classes
             DateTime thisEndDate = EndDate;
 
 
-            DateTime quyKetThuc = EndDate;
             int[] newCount = new int[4];
 
             string[] colType = { "", "", "", "" };
@@ -74,7 +73,6 @@ namespace PatientMan.Classes
 
         void WorkSheetGog()
         {
-            LinqMetaData meta = new LinqMetaData(adapter);
 
             EntityCollection<TblTreatmentInfoEntity> eTreatment = new EntityCollection<TblTreatmentInfoEntity>();
             EntityCollection<TblPatientEntity> ePatient = new EntityCollection<TblPatientEntity>();
@@ -87,7 +85,6 @@ namespace PatientMan.Classes
 
             int age = 15;
 
-            DateTime thisBeginDate = BeginDate;
             DateTime thisEndDate = EndDate;
 
             int[] newCount = new int[2];
