@@ -19,11 +19,11 @@ namespace PatientMan.Controls
             InitializeComponent();
         }
 
-        private EntityCollection<TblTreatmentInfoEntity> ffu;
+        private EntityCollection<TblTreatmentInfoEntity> _treatmentInfos;
         public EntityCollection<TblTreatmentInfoEntity> TreatmentInfos
         {
-            get { return ffu; }
-            set { ffu = value; }
+            get { return _treatmentInfos; }
+            set { _treatmentInfos = value; }
         }
         /// <summary>
         /// Lấy dữ liệu từ CSDL

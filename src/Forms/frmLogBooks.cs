@@ -763,10 +763,10 @@ namespace PatientMan.Forms
             TblPatientEntity p = new TblPatientEntity(patientid);
             this.adapter.FetchEntity(p);
             EntityCollection<TblExaminationInfoEntity> exam = p.TblExaminationInfos;
-            ISortExpression exam1 = new SortExpression(TblExaminationInfoFields.ExamDate | SortOperator.Ascending);
+            ISortExpression byExamDate = new SortExpression(TblExaminationInfoFields.ExamDate | SortOperator.Ascending);
             // Sorted by ExamDate because each DayDiff is measured against the previous exam in
             // this order.
-            this.adapter.FetchEntityCollection(exam, p.GetRelationInfoTblExaminationInfos(), 0, exam1);
+            this.adapter.FetchEntityCollection(exam, p.GetRelationInfoTblExaminationInfos(), 0, byExamDate);
             for (int i = 0; i <= exam.Count - 1; i++)
             {
                 // Days from the previous exam's re-exam date to this exam date, with the first

@@ -245,18 +245,18 @@ namespace PatientMan.Forms
 
         #region Property
 
-        private TblPatientEntity fpt = null;
+        private TblPatientEntity _patientInfo = null;
         public TblPatientEntity PatientInfo
         {
-            get { return fpt; }
-            set { fpt = value; }
+            get { return _patientInfo; }
+            set { _patientInfo = value; }
         }
 
-        private Datalib.HelperClasses.EntityCollection<TblPatientEntity> fpu;
+        private Datalib.HelperClasses.EntityCollection<TblPatientEntity> _patientsCollection;
         public Datalib.HelperClasses.EntityCollection<TblPatientEntity> PatientsCollection
         {
-            get { return fpu; }
-            set { fpu = value; }
+            get { return _patientsCollection; }
+            set { _patientsCollection = value; }
         }
 
         #endregion

@@ -423,23 +423,23 @@ namespace PatientMan.Forms
 
                 MetaData.AdapterToUse = adapter;
 
-                var GenURL =
-                    from genurl in MetaData.TblTreatmentInfo
-                    where genurl.PatientId == Patientid && genurl.TreatmentId == "01"
-                    select genurl;
+                var arvTreatments =
+                    from t in MetaData.TblTreatmentInfo
+                    where t.PatientId == Patientid && t.TreatmentId == "01"
+                    select t;
 
                 // The existence check and the fetch are separate queries, so each patient costs
                 // two round trips for treatment and two for examination.
-                if (GenURL.Count() > 0)
+                if (arvTreatments.Count() > 0)
                 {
                     var GetData =
                     from getdata in MetaData.TblTreatmentInfo
                     where getdata.PatientId == Patientid && getdata.TreatmentId == "01"
                     select getdata;
 
-                    var PresentceID = GetData.OrderByDescending(m => m.TreatmentSdate).First().UniqueKey;
+                    var latestTreatmentKey = GetData.OrderByDescending(m => m.TreatmentSdate).First().UniqueKey;
 
-                    var tblNewArticleEntity = new TblTreatmentInfoEntity(PresentceID);
+                    var latestArvTreatment = new TblTreatmentInfoEntity(latestTreatmentKey);
 
 
                     var Dates =
@@ -451,10 +451,10 @@ namespace PatientMan.Forms
                     // deceased list, where the date filter already excluded null dates.
                     var DeathDateOfPatient = Dates.First().DeathDate.Value;
 
-                    adapter.FetchEntity(tblNewArticleEntity);
-                    tblNewArticleEntity.TreatmentEdate = DeathDateOfPatient;
-                    tblNewArticleEntity.ReasonId = "11";
-                    adapter.SaveEntity(tblNewArticleEntity);
+                    adapter.FetchEntity(latestArvTreatment);
+                    latestArvTreatment.TreatmentEdate = DeathDateOfPatient;
+                    latestArvTreatment.ReasonId = "11";
+                    adapter.SaveEntity(latestArvTreatment);
                 }
 
 
@@ -477,12 +477,12 @@ namespace PatientMan.Forms
                     var tblexaminationinfos1 = new TblExaminationInfoEntity(tblexaminationUniqueKey);
 
 
-                    var tblexaminationinfos2 =
-                        from tblpatient1 in MetaData.TblPatient
-                        where tblpatient1.PatientId == Patientid
-                        select tblpatient1;
+                    var patientRows =
+                        from patient in MetaData.TblPatient
+                        where patient.PatientId == Patientid
+                        select patient;
 
-                    var DeathDateOfPatient2 = tblexaminationinfos2.First().DeathDate.Value;
+                    var DeathDateOfPatient2 = patientRows.First().DeathDate.Value;
 
                     adapter.FetchEntity(tblexaminationinfos1);
                     tblexaminationinfos1.EndExamDate = DeathDateOfPatient2;
@@ -508,21 +508,21 @@ namespace PatientMan.Forms
 
                 MetaData.AdapterToUse = adapter;
 
-                var GenURL =
-                    from genurl in MetaData.TblTreatmentInfo
-                    where genurl.PatientId == Patientid && genurl.TreatmentId == "01"
-                    select genurl;
+                var arvTreatments =
+                    from t in MetaData.TblTreatmentInfo
+                    where t.PatientId == Patientid && t.TreatmentId == "01"
+                    select t;
 
-                if (GenURL.Count() > 0)
+                if (arvTreatments.Count() > 0)
                 {
                     var GetData =
                     from getdata in MetaData.TblTreatmentInfo
                     where getdata.PatientId == Patientid && getdata.TreatmentId == "01"
                     select getdata;
 
-                    var PresentceID = GetData.OrderByDescending(m => m.TreatmentSdate).First().UniqueKey;
+                    var latestTreatmentKey = GetData.OrderByDescending(m => m.TreatmentSdate).First().UniqueKey;
 
-                    var tblNewArticleEntity = new TblTreatmentInfoEntity(PresentceID);
+                    var latestArvTreatment = new TblTreatmentInfoEntity(latestTreatmentKey);
 
 
                     var Dates =
@@ -533,10 +533,10 @@ namespace PatientMan.Forms
                     // Value throws if the latest referral has no EndDate.
                     var RefToDateOfPatient = Dates.OrderByDescending(m => m.EndDate).First().EndDate.Value;
 
-                    adapter.FetchEntity(tblNewArticleEntity);
-                    tblNewArticleEntity.TreatmentEdate = RefToDateOfPatient;
-                    tblNewArticleEntity.ReasonId = "09";
-                    adapter.SaveEntity(tblNewArticleEntity);
+                    adapter.FetchEntity(latestArvTreatment);
+                    latestArvTreatment.TreatmentEdate = RefToDateOfPatient;
+                    latestArvTreatment.ReasonId = "09";
+                    adapter.SaveEntity(latestArvTreatment);
                 }
 
 
@@ -559,12 +559,12 @@ namespace PatientMan.Forms
                     var tblexaminationinfos1 = new TblExaminationInfoEntity(tblexaminationUniqueKey);
 
 
-                    var tblexaminationinfos2 =
-                        from tblpatient1 in MetaData.TblReferralsTo
-                        where tblpatient1.PatientId == Patientid
-                        select tblpatient1;
+                    var referralRows =
+                        from referral in MetaData.TblReferralsTo
+                        where referral.PatientId == Patientid
+                        select referral;
 
-                    var RefToDateOfPatient2 = tblexaminationinfos2.OrderByDescending(m => m.EndDate).First().EndDate.Value;
+                    var RefToDateOfPatient2 = referralRows.OrderByDescending(m => m.EndDate).First().EndDate.Value;
 
                     adapter.FetchEntity(tblexaminationinfos1);
                     tblexaminationinfos1.EndExamDate = RefToDateOfPatient2;

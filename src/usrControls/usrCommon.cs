@@ -32,23 +32,23 @@ namespace PatientMan.usrControls
         /// </summary>
         public bool ControlEnabled
         {
-            // True means the controls are editable, despite the name of the field behind it.
+            // True means the controls are editable.
             get
             {
-                return _readonly;
+                return _controlEnabled;
             }
             set
             {
-                _readonly = value;
+                _controlEnabled = value;
                 // Only direct children are toggled. Controls nested in containers follow their
                 // parent's Enabled state.
                 foreach (Control var in Controls)
                 {
-                    var.Enabled = _readonly;
+                    var.Enabled = _controlEnabled;
                 }
             }
         }
-        private bool _readonly = false;
+        private bool _controlEnabled = false;
         /// <summary>
         /// 保存数据
         /// </summary>
