@@ -253,13 +253,13 @@ namespace PatientMan.Classes
               .Select(m => m.PatientId)
               .ToList();
             int n = numbitrator.Count;
-            string pNumber = string.Join(",", dDenominator.ToArray());
-            string pDenominator = string.Join(",", numbitrator.ToArray());
+            string pDenominator = string.Join(",", dDenominator.ToArray());
+            string pNumberator = string.Join(",", numbitrator.ToArray());
             double p = d == 0 ? 0 : (double)n / d;
             _Hivqual.Cells[row + 3, col].Value = p;
             _Hivqual.Cells[row + 3, col + 1].Value = d;
-            _Tracking.Cells[row + 3, col + 1].Value = pNumber;
-            _Tracking.Cells[row + 3, col].Value = pDenominator;
+            _Tracking.Cells[row + 3, col + 1].Value = pDenominator;
+            _Tracking.Cells[row + 3, col].Value = pNumberator;
         }
         private void Hivqual5()
         {

@@ -16,12 +16,12 @@ namespace PatientMan.Classes
             int[] total2 = new int[8];
             string[] thash = new string[8];
             string[] thash2 = new string[8];
-            EntityCollection<Datalib.EntityClasses.TblExaminationInfoEntity> minorList = new EntityCollection<Datalib.EntityClasses.TblExaminationInfoEntity>();
-            adapter.FetchEntityCollection(minorList, null);
+            EntityCollection<Datalib.EntityClasses.TblExaminationInfoEntity> exams = new EntityCollection<Datalib.EntityClasses.TblExaminationInfoEntity>();
+            adapter.FetchEntityCollection(exams, null);
             // Each patient counts once, by the earliest visit in the range with a nonzero
             // ClinicStage. The patient is kept only if that first visit has TbScreen == 1, so a
             // screening at a later visit is not counted.
-            var includes = minorList.Where(p => (p.ExamDate >= BeginDate && p.ExamDate <= EndDate && p.ClinicStage != 0)).GroupBy(p => p.PatientId).Select(p => (from g in p orderby g.ExamDate select g).First()).Where(p => p.TbScreen == 1).Select(m => m.PatientId).ToList();
+            var includes = exams.Where(p => (p.ExamDate >= BeginDate && p.ExamDate <= EndDate && p.ClinicStage != 0)).GroupBy(p => p.PatientId).Select(p => (from g in p orderby g.ExamDate select g).First()).Where(p => p.TbScreen == 1).Select(m => m.PatientId).ToList();
 
             var query = from p in meta.TblPatient
 

@@ -60,30 +60,29 @@ namespace PatientMan.Classes
                 .Where(p => p.DateofArv >= this.BeginDate && p.DateofArv <= this.EndDate)
                 .Where(p => p.HaveArvBefore != (int)(HaveArvBefore.HasBeenBefore))
                 .Select(p => new { p.PatientId, p.Sex, Age = this.EndDate.Year - p.BirthYear });
-                // This repeats the same filters as above but keeps only Sex 2, for row 1. The
-                // names male and maleList here hold Sex 2 patients.
-                var male = patient2.ToList().Where(p => p.Sex == 2);
-                var cofm = from p in male
+                // This repeats the same filters as above but keeps only Sex 2, for row 1.
+                var female = patient2.ToList().Where(p => p.Sex == 2);
+                var cofm = from p in female
                            join q in meta.TblAgeGroup
                                on p.Age equals q.Age.Value
                            select new { p.PatientId, Grp = q.Grp1 };
-                var maleList = cofm.ToList();
-                data[1,0] = maleList.Where(p => p.Grp.ToLower() == "<1").Count();
-                res[1,0] = string.Join(",", maleList.Where(p => p.Grp.ToLower() == "<1").Select(p => p.PatientId).ToArray()); ;
-                data[1,1] = maleList.Where(p => p.Grp.ToLower() == "1-4").Count();
-                res[1,1] = string.Join(",", maleList.Where(p => p.Grp.ToLower() == "1-4").Select(p => p.PatientId).ToArray()); ;
-                data[1,2] = maleList.Where(p => p.Grp.ToLower() == "5-9").Count();
-                res[1,2] = string.Join(",", maleList.Where(p => p.Grp.ToLower() == "5-9").Select(p => p.PatientId).ToArray()); ;
-                data[1,3] = maleList.Where(p => p.Grp.ToLower() == "10-14").Count();
-                res[1,3] = string.Join(",", maleList.Where(p => p.Grp.ToLower() == "10-14").Select(p => p.PatientId).ToArray()); ;
-                data[1,4] = maleList.Where(p => p.Grp.ToLower() == "15-19").Count();
-                res[1,4] = string.Join(",", maleList.Where(p => p.Grp.ToLower() == "15-19").Select(p => p.PatientId).ToArray()); ;
-                data[1,5] = maleList.Where(p => p.Grp.ToLower() == "20-24").Count();
-                res[1,5] = string.Join(",", maleList.Where(p => p.Grp.ToLower() == "20-24").Select(p => p.PatientId).ToArray()); ;
-                data[1,6] = maleList.Where(p => p.Grp.ToLower() == "25-49").Count();
-                res[1,6] = string.Join(",", maleList.Where(p => p.Grp.ToLower() == "25-49").Select(p => p.PatientId).ToArray()); ;
-                data[1,7] = maleList.Where(p => p.Grp.ToLower() == "50+").Count();
-                res[1,7] = string.Join(",", maleList.Where(p => p.Grp.ToLower() == "50+").Select(p => p.PatientId).ToArray()); ;
+                var femaleList = cofm.ToList();
+                data[1,0] = femaleList.Where(p => p.Grp.ToLower() == "<1").Count();
+                res[1,0] = string.Join(",", femaleList.Where(p => p.Grp.ToLower() == "<1").Select(p => p.PatientId).ToArray()); ;
+                data[1,1] = femaleList.Where(p => p.Grp.ToLower() == "1-4").Count();
+                res[1,1] = string.Join(",", femaleList.Where(p => p.Grp.ToLower() == "1-4").Select(p => p.PatientId).ToArray()); ;
+                data[1,2] = femaleList.Where(p => p.Grp.ToLower() == "5-9").Count();
+                res[1,2] = string.Join(",", femaleList.Where(p => p.Grp.ToLower() == "5-9").Select(p => p.PatientId).ToArray()); ;
+                data[1,3] = femaleList.Where(p => p.Grp.ToLower() == "10-14").Count();
+                res[1,3] = string.Join(",", femaleList.Where(p => p.Grp.ToLower() == "10-14").Select(p => p.PatientId).ToArray()); ;
+                data[1,4] = femaleList.Where(p => p.Grp.ToLower() == "15-19").Count();
+                res[1,4] = string.Join(",", femaleList.Where(p => p.Grp.ToLower() == "15-19").Select(p => p.PatientId).ToArray()); ;
+                data[1,5] = femaleList.Where(p => p.Grp.ToLower() == "20-24").Count();
+                res[1,5] = string.Join(",", femaleList.Where(p => p.Grp.ToLower() == "20-24").Select(p => p.PatientId).ToArray()); ;
+                data[1,6] = femaleList.Where(p => p.Grp.ToLower() == "25-49").Count();
+                res[1,6] = string.Join(",", femaleList.Where(p => p.Grp.ToLower() == "25-49").Select(p => p.PatientId).ToArray()); ;
+                data[1,7] = femaleList.Where(p => p.Grp.ToLower() == "50+").Count();
+                res[1,7] = string.Join(",", femaleList.Where(p => p.Grp.ToLower() == "50+").Select(p => p.PatientId).ToArray()); ;
             }
 
             // Cells uses zero-based indexes, so Cells[36, 2] is row 37, column C. Sex 1 fills

@@ -27,10 +27,10 @@ namespace PatientMan.Classes
             adapter.FetchEntityCollection(data, null);
             adapter.FetchEntityCollection(tx, null);
             int[] count = new int[8];
-            int[] countdie = new int[8];
+            int[] countFemale = new int[8];
             // Only slots 0-5 are filled, one per age band. Slots 6 and 7 stay unused.
             string[] patId = new string[8];
-            string[] patIdDie = new string[8];
+            string[] patIdFemale = new string[8];
             List<TblTreatmentInfoEntity> l = tx.Where(p => p.TreatmentSdate < EndDate && p.TreatmentSdate >= BeginDate.AddMonths(-12) && p.TreatmentId == "01").ToList();
             // Age is taken at the twelve-month point from years alone: ARV start in March 2020
             // with birth year 2005 gives 2021 - 2005 = 16. A patient missing DateofArv never
@@ -62,18 +62,18 @@ namespace PatientMan.Classes
 
             var cc = dd.Where(p => p.Sex == 2).ToList();
             var dcon = cc.Join(meta.TblAgeGroup, p => p.Age, q => q.Age.Value, (p, q) => new { p.PatientId, q.Grp2 }).ToList();
-            countdie[0] = dcon.Where(p => p.Grp2 == "<1").Count();
-            patIdDie[0] = String.Join(",", dcon.Where(p => p.Grp2 == "<1").Select(p => p.PatientId).ToArray());
-            countdie[1] = dcon.Where(p => p.Grp2 == "1-4").Count();
-            patIdDie[1] = String.Join(",", dcon.Where(p => p.Grp2 == "1-4").Select(p => p.PatientId).ToArray());
-            countdie[2] = dcon.Where(p => p.Grp2 == "5-9").Count();
-            patIdDie[2] = String.Join(",", dcon.Where(p => p.Grp2 == "5-9").Select(p => p.PatientId).ToArray());
-            countdie[3] = dcon.Where(p => p.Grp2 == "10-14").Count();
-            patIdDie[3] = String.Join(",", dcon.Where(p => p.Grp2 == "10-14").Select(p => p.PatientId).ToArray());
-            countdie[4] = dcon.Where(p => p.Grp2 == "15-19").Count();
-            patIdDie[4] = String.Join(",", dcon.Where(p => p.Grp2 == "15-19").Select(p => p.PatientId).ToArray());
-            countdie[5] = dcon.Where(p => p.Grp2 == "20+").Count();
-            patIdDie[5] = String.Join(",", dcon.Where(p => p.Grp2 == "20+").Select(p => p.PatientId).ToArray());
+            countFemale[0] = dcon.Where(p => p.Grp2 == "<1").Count();
+            patIdFemale[0] = String.Join(",", dcon.Where(p => p.Grp2 == "<1").Select(p => p.PatientId).ToArray());
+            countFemale[1] = dcon.Where(p => p.Grp2 == "1-4").Count();
+            patIdFemale[1] = String.Join(",", dcon.Where(p => p.Grp2 == "1-4").Select(p => p.PatientId).ToArray());
+            countFemale[2] = dcon.Where(p => p.Grp2 == "5-9").Count();
+            patIdFemale[2] = String.Join(",", dcon.Where(p => p.Grp2 == "5-9").Select(p => p.PatientId).ToArray());
+            countFemale[3] = dcon.Where(p => p.Grp2 == "10-14").Count();
+            patIdFemale[3] = String.Join(",", dcon.Where(p => p.Grp2 == "10-14").Select(p => p.PatientId).ToArray());
+            countFemale[4] = dcon.Where(p => p.Grp2 == "15-19").Count();
+            patIdFemale[4] = String.Join(",", dcon.Where(p => p.Grp2 == "15-19").Select(p => p.PatientId).ToArray());
+            countFemale[5] = dcon.Where(p => p.Grp2 == "20+").Count();
+            patIdFemale[5] = String.Join(",", dcon.Where(p => p.Grp2 == "20+").Select(p => p.PatientId).ToArray());
 
             // Rows 64-69 hold the sex-1 bands and rows 70-75 the sex-2 bands, in the band order
             // above. Changing that order or this start row moves values into other template cells.
@@ -91,18 +91,18 @@ namespace PatientMan.Classes
             _Tracking.Cells[row - 1, 2].Value = patId[4];
             _Rep.Cells[row++, 2].Value = count[5];
             _Tracking.Cells[row - 1, 2].Value = patId[5];
-            _Rep.Cells[row++, 2].Value = countdie[0];
-            _Tracking.Cells[row - 1, 2].Value = patIdDie[0];
-            _Rep.Cells[row++, 2].Value = countdie[1];
-            _Tracking.Cells[row - 1, 2].Value = patIdDie[1];
-            _Rep.Cells[row++, 2].Value = countdie[2];
-            _Tracking.Cells[row - 1, 2].Value = patIdDie[2];
-            _Rep.Cells[row++, 2].Value = countdie[3];
-            _Tracking.Cells[row - 1, 2].Value = patIdDie[3];
-            _Rep.Cells[row++, 2].Value = countdie[4];
-            _Tracking.Cells[row - 1, 2].Value = patIdDie[4];
-            _Rep.Cells[row++, 2].Value = countdie[5];
-            _Tracking.Cells[row - 1, 2].Value = patIdDie[5];
+            _Rep.Cells[row++, 2].Value = countFemale[0];
+            _Tracking.Cells[row - 1, 2].Value = patIdFemale[0];
+            _Rep.Cells[row++, 2].Value = countFemale[1];
+            _Tracking.Cells[row - 1, 2].Value = patIdFemale[1];
+            _Rep.Cells[row++, 2].Value = countFemale[2];
+            _Tracking.Cells[row - 1, 2].Value = patIdFemale[2];
+            _Rep.Cells[row++, 2].Value = countFemale[3];
+            _Tracking.Cells[row - 1, 2].Value = patIdFemale[3];
+            _Rep.Cells[row++, 2].Value = countFemale[4];
+            _Tracking.Cells[row - 1, 2].Value = patIdFemale[4];
+            _Rep.Cells[row++, 2].Value = countFemale[5];
+            _Tracking.Cells[row - 1, 2].Value = patIdFemale[5];
         }
     }
 }
