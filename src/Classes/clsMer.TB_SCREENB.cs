@@ -69,8 +69,8 @@ namespace PatientMan.Classes {
             arrInt_Male[5] = tmpMaleQry2.Where(p => p.Grp2 == ("20+")).Count();
             arrStr_Male[5] = String.Join(",", tmpMaleQry2.Where(p => p.Grp2 == ("20+")).Select(p => p.PatientId).ToArray());
 
-            // The same patient set is queried again so the Female block mirrors the Male block; it
-            // must use the same filter to keep both halves comparable.
+            // The same patient set is queried again so the Female block mirrors the Male block;
+            // it must use the same filter to keep both halves comparable.
             var tmpFemaleQry = from p in meta.TblPatient
                             where Includes.Contains(p.PatientId)
                             select new {
