@@ -37,11 +37,11 @@ namespace PatientMan.Classes
       // Keeps one row per patient: the exam with the latest ExamDate. OrderBy is stable, so on a
       // tie the row fetched later wins. Delays is whole days from ReExamDate to now, so it goes
       // positive once the re-exam date has passed. For example, a ReExamDate 10.4 days ago gives
-      // 10, and one 3 days ahead gives -3.
-      var lastExams = examinations.GroupBy(m => m.PatientId).Select(g => g.OrderBy(m => m.ExamDate).Last()).Select(g => new { PatientId = g.PatientId, ExamDate = g.ExamDate, EndExamDate = g.EndExamDate, ReasonEnd = g.ReasonEnd, ReExamDate = g.ReExamDate, OutPatientTreatment = g.OutPatientTreatment, Delays = Math.Round((DateTime.Now - g.ReExamDate.Value).TotalDays) }).ToList();
-      // Only tests with Testid "01" count. CD4Delays is days since the latest such test. It is
-      // left unrounded here and rounded when turned into text below.
-      var lastCd4 = preClinics.Where(p => p.Testid == "01").GroupBy(m => m.PatientId).Select(g => g.OrderBy(m => m.TestDate).Last()).Select(g => new { PatientId = g.PatientId, CD4 = g.QuantityResult, CD4Delays = (DateTime.Now - g.TestDate.Value).TotalDays }).ToList();
+      // 10, and one 3 days ahead gives -3. An exam with no ReExamDate has no Delays.
+      var lastExams = examinations.GroupBy(m => m.PatientId).Select(g => g.OrderBy(m => m.ExamDate).Last()).Select(g => new { PatientId = g.PatientId, ExamDate = g.ExamDate, EndExamDate = g.EndExamDate, ReasonEnd = g.ReasonEnd, ReExamDate = g.ReExamDate, OutPatientTreatment = g.OutPatientTreatment, Delays = g.ReExamDate.HasValue ? Math.Round((DateTime.Now - g.ReExamDate.Value).TotalDays) : (double?)null }).ToList();
+      // Only tests with Testid "01" count. CD4Delays is days since the latest such test, none when
+      // it has no date. It is left unrounded here and rounded when turned into text below.
+      var lastCd4 = preClinics.Where(p => p.Testid == "01").GroupBy(m => m.PatientId).Select(g => g.OrderBy(m => m.TestDate).Last()).Select(g => new { PatientId = g.PatientId, CD4 = g.QuantityResult, CD4Delays = g.TestDate.HasValue ? (DateTime.Now - g.TestDate.Value).TotalDays : (double?)null }).ToList();
 
       // The ARV, CTX and INH lists each keep the treatment row with the latest start date per
       // patient, picked by TreatmentId. Each holds at most one row per patient, so the left joins
@@ -102,7 +102,7 @@ namespace PatientMan.Classes
         OutPatientTreatment = p.OutPatientTreatment,
         Delays = p.Delays,
         CD4 = q != null ? q.CD4.ToString() : "N/A",
-        CD4Delays = q != null ? Math.Round(q.CD4Delays).ToString() : "N/A"
+        CD4Delays = q != null && q.CD4Delays.HasValue ? Math.Round(q.CD4Delays.Value).ToString() : "N/A"
       }).ToList();
 
       // A patient with no ARV period gets null dates and an empty Regimenid rather than null.
@@ -226,9 +226,9 @@ namespace PatientMan.Classes
         CommuneId = p.CommuneId,
         Referral = p.ReferralId != "01" ? "X" : "",
         OutPatientTreatment = p.OutPatientTreatment == 1 ? "X" : "",
-        Delays = p.EndExamDate != null ? p.Delays.ToString() : "",
+        Delays = p.EndExamDate == null ? p.Delays.ToString() : "",
         CD4 = p.CD4,
-        CD4Delays = p.EndExamDate != null ? p.CD4Delays : "",
+        CD4Delays = p.EndExamDate == null ? p.CD4Delays : "",
         ARVsDate = p.ARVsDate,
         ARVeDate = p.ARVeDate,
         Regimenid = p.Regimenid,

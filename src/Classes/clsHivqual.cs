@@ -139,8 +139,8 @@ namespace PatientMan.Classes
             // A patient is counted when any exam falls no more than 90 days before EndDate. For
             // example, with EndDate 30 June, an exam on 1 April gives -90 and counts. Exams after
             // EndDate give a positive difference and also count, because only the lower bound is
-            // checked.
-            List<string> numerator = tblExaminationInfoEntities.Where(q => dDenominator.Contains(q.PatientId) && (q.ExamDate - thisEndDate).Value.TotalDays >= -90)
+            // checked. An exam with no date does not count.
+            List<string> numerator = tblExaminationInfoEntities.Where(q => dDenominator.Contains(q.PatientId) && (q.ExamDate - thisEndDate)?.TotalDays >= -90)
                 .GroupBy(q => q.PatientId)
                 .Select(g => g.Last().PatientId)
                 .ToList();

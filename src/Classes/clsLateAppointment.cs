@@ -28,7 +28,7 @@ namespace PatientMan.Classes
                 for (int i = 0; i < lst.Count();i++ )
                 {
                     // thực hiện cập nhật thông tin đến lần khám lập tức
-                    short diff = (i == 0 ? (short)0 :(short)(Convert.ToDateTime(lst[i].ExamDate) - Convert.ToDateTime(lst[i -1].ReExamDate)).TotalDays);
+                    short diff = (i == 0 || lst[i - 1].ReExamDate == null ? (short)0 :(short)(Convert.ToDateTime(lst[i].ExamDate) - Convert.ToDateTime(lst[i -1].ReExamDate)).TotalDays);
                     string keys = lst[i].UniqueKey;
                     var item = new TblExaminationInfoEntity(keys);
                     adapter.FetchEntity(item);

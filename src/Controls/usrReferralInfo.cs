@@ -88,6 +88,9 @@ namespace PatientMan.Controls
             // in ReferralInfos belongs to the same patient and throws when the collection is
             // empty.
             var PatientId = ReferralInfos[0].PatientId;
+            // With no end date there is no date to close the exam and treatment with, so only the
+            // row is saved.
+            if (EndDate.EditValue == null) return;
             var myenddate=(DateTime)EndDate.EditValue;
             // The exam, treatment and death-date updates run only after the referral rows are
             // already saved, so a failure here leaves the referral stored without its side

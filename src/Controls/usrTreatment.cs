@@ -115,7 +115,7 @@ namespace PatientMan.Controls
         private void TreatmentID_EditValueChanged(object sender, EventArgs e)
         {
             // The regimen is shown only for treatment "01".
-            Regimenid.Visible = TreatmentID.EditValue.ToString() == "01";
+            Regimenid.Visible = Convert.ToString(TreatmentID.EditValue) == "01";
         }
 
         private void TreatmentEdate_EditValueChanged(object sender, EventArgs e)

@@ -368,14 +368,21 @@ namespace PatientMan.Forms
                 }
             }
             var preclinicsList = preclinics.Where(m => m.PatientId == p.PatientId).Where(m => m.TestDate >= p.DateofArv).Where(m => m.Testid == "01").OrderBy(m => m.TestDate).ToList();
-            // Each CD4 since ARV start goes in its month. There is no catch here, so a test dated
-            // past enddate throws out of the method.
+            // Each CD4 since ARV start goes in its month. A test dated past enddate has no month:
+            // First() throws, the catch reports it and the test is not shown.
             for (int i = 0; i < preclinicsList.Count; i++)
             {
                 var ct = preclinicsList[i];
                 int mondiff = common.MonthDiff(p.DateofArv.Value, ct.TestDate.Value);
-                ArvStatus q = StatusList.Where(m => m.month == mondiff).First();
-                q.CD4 = ct.QuantityResult.ToString();
+                try
+                {
+                    ArvStatus q = StatusList.Where(m => m.month == mondiff).First();
+                    q.CD4 = ct.QuantityResult.ToString();
+                }
+                catch (Exception ex1)
+                {
+                    MessageBox.Show(ex1.Message + " " + p.PatientId + " " + mondiff);
+                }
             }
             for (int i = 0; i < _arvTreatment.Count; i++)
             {
@@ -397,11 +404,12 @@ namespace PatientMan.Forms
 
                 int mondiff = common.MonthDiff(p.DateofArv.Value, ex.TreatmentSdate.Value);
 
-                ArvStatus q = StatusList.Where(m => m.month == mondiff).First();
                 try
                 {
-                    // Only the first other treatment found in a month is kept. Later ones in the
-                    // same month are ignored.
+                    // A treatment dated past enddate has no month, and First() throws into the
+                    // catch. Only the first other treatment found in a month is kept. Later ones
+                    // in the same month are ignored.
+                    ArvStatus q = StatusList.Where(m => m.month == mondiff).First();
                     q.OtherStatus = q.OtherStatus.Trim().Length == 0 ? (from m in metaData.TblTreatment where m.TreatmentId == ex.TreatmentId select m).First().Sign : q.OtherStatus;
                 }
                 catch (Exception ex1)
@@ -679,7 +687,7 @@ namespace PatientMan.Forms
         private void barYear_EditValueChanged(object sender, EventArgs e)
         {
             
-            var yearSelected = this.barYear.EditValue.ToString();
+            var yearSelected = Convert.ToString(this.barYear.EditValue);
             char[] delimiterChars = { ',' };
             LinqMetaData metaData = new Datalib.Linq.LinqMetaData(adapter);
             // Spaces are removed so that "2014, 2015" splits into exact year strings.
@@ -770,10 +778,10 @@ namespace PatientMan.Forms
             for (int i = 0; i <= exam.Count - 1; i++)
             {
                 // Days from the previous exam's re-exam date to this exam date, with the first
-                // exam fixed at 0. For example, a re-exam due 10 Mar and a visit on 12 Mar gives 2
-                // and Status 3, a visit on 8 Mar gives -2 and Status 2, and the same day gives
-                // Status 1.
-                exam[i].DayDiff = i == 0 ? (short)0 : (short)(Convert.ToDateTime(exam[i].ExamDate) - Convert.ToDateTime(exam[i - 1].ReExamDate)).TotalDays;
+                // exam, and one after an exam with no re-exam date, fixed at 0. For example, a
+                // re-exam due 10 Mar and a visit on 12 Mar gives 2 and Status 3, a visit on 8 Mar
+                // gives -2 and Status 2, and the same day gives Status 1.
+                exam[i].DayDiff = i == 0 || exam[i - 1].ReExamDate == null ? (short)0 : (short)(Convert.ToDateTime(exam[i].ExamDate) - Convert.ToDateTime(exam[i - 1].ReExamDate)).TotalDays;
                 exam[i].Status = exam[i].DayDiff == 0 ? (short)1 : exam[i].DayDiff < 0 ? (short)2 : (short)3;
                 // The first exam keeps its stored ReTreatment value. Later exams are flagged when
                 // the previous exam ended with reason "10".

@@ -317,6 +317,8 @@ namespace PatientMan.Forms
 
         private void View_Click(object sender, EventArgs e)
         {
+            if (gridView.RowCount == 0) return;
+
             var frmPatientInfo = new frmPatientInfo();
              frmPatientInfo.PatientsCollection = new EntityCollection<TblPatientEntity>();
             var focusedId =gridView.GetFocusedRowCellValue(colPatientId).ToString();
@@ -332,14 +334,15 @@ namespace PatientMan.Forms
 
         private void cbFilter_EditValueChanged(object sender, EventArgs e)
         {
-            // Only the index is recorded here. No data loads until the Filter button is clicked.
-            SelectedIndex = ((DevExpress.XtraEditors.ComboBoxEdit)(sender)).SelectedIndex;
+            // Nothing loads here, and SelectedIndex keeps the list shown until the Filter button
+            // is clicked.
+            int selectedIndex = ((DevExpress.XtraEditors.ComboBoxEdit)(sender)).SelectedIndex;
 
             // Filters 0 (all), 1 (under care) and 5 (lost to follow-up) ignore the date range, so
             // the date pickers are hidden for them. The other filters read BeginDate and EndDate.
             // These indices must stay in the same order as the cbFilter items and the switch cases
             // below.
-            if (SelectedIndex <= 1 || SelectedIndex == 5)
+            if (selectedIndex <= 1 || selectedIndex == 5)
             {
                 BeginDate.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 EndDate.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
@@ -357,7 +360,7 @@ namespace PatientMan.Forms
             // Dispatches on the combo index. Each loader also writes its own index back into
             // SelectedIndex, so barAutoUpdate_ItemClick acts on the list actually shown. A changed
             // combo alone does not change that until Filter is pressed.
-            switch (SelectedIndex)
+            switch (cbFilter.Items.IndexOf(barFilter.EditValue))
             {
                 case 0:
                     LoadAll();

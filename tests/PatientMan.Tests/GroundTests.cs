@@ -69,7 +69,7 @@ namespace PatientMan.Tests
             var visits = new[] {
                 new DateTime(2021, 1, 1), new DateTime(2021, 1, 31), new DateTime(2021, 2, 25), new DateTime(2021, 4, 5), new DateTime(2021, 5, 8) };
             for (int i = 0; i < visits.Length; i++)
-                adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = "e" + i, PatientId = "L1", ExamDate = visits[i], ReExamDate = visits[i].AddDays(30) });
+                adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = "e" + i, PatientId = "L1", ExamDate = visits[i], ReExamDate = i == 3 ? (DateTime?)null : visits[i].AddDays(30) });
 
             var boxes = UiHelper.Answering(f => DialogResult.OK, () => new clsLateAppointment().FixLateAppointMent());
 
@@ -85,8 +85,9 @@ namespace PatientMan.Tests
             Assert.Equal((short)2, byKey["e2"].Status);
             Assert.Equal((short)9, byKey["e3"].DayDiff);
             Assert.Equal((short)3, byKey["e3"].Status);
-            Assert.Equal((short)3, byKey["e4"].DayDiff);
-            Assert.Equal((short)3, byKey["e4"].Status);
+            // e3 set no next appointment, so e4 is measured against none.
+            Assert.Equal((short)0, byKey["e4"].DayDiff);
+            Assert.Equal((short)1, byKey["e4"].Status);
         }
 
         [Fact]

@@ -147,6 +147,8 @@ namespace PatientMan.Tests
             ShowList(lists, 3);
             Assert.Single(run());
             ShowList(lists, 4);
+            // Picking another list without showing it leaves the close acting on the list shown.
+            UiHelper.Descendants(lists).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single().SelectedIndex = 3;
             run();
 
             string old = Old.AddMonths(6).ToString("yyyy-MM-dd") + "/10 ";
@@ -286,6 +288,10 @@ namespace PatientMan.Tests
             }
             adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "P1x", PatientId = "P1", TreatmentId = "04", TreatmentSdate = new DateTime(2021, 5, 5) });
             adapter.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "P1i", PatientId = "P1", TreatmentId = "03", TreatmentSdate = new DateTime(2021, 6, 6) });
+            // P2's care ended at a last visit with no next appointment, and its CD4 test has no date.
+            adapter.SaveEntity(new TblExaminationInfoEntity { UniqueKey = "P2y", PatientId = "P2", ExamDate = new DateTime(2021, 5, 5), EndExamDate = new DateTime(2021, 5, 5), ReasonEnd = "09" });
+            adapter.DeleteEntity(new TblPreClinicsInfoEntity { UniqueKey = "P2p" });
+            adapter.SaveEntity(new TblPreClinicsInfoEntity { UniqueKey = "P2q", PatientId = "P2", Testid = "01", QuantityResult = 320 });
             var lists = new frmPatientLists();
             lists.Show();
             lists.LoadData();
@@ -301,7 +307,9 @@ namespace PatientMan.Tests
             var exp = UiHelper.OpenForm<frmExp>();
             Assert.Equal("P1,P2", Column(exp.grdExport, "PatientID"));
             Assert.Equal("320,320", Column(exp.grdExport, "CD4"));
-            Assert.Equal(new DateTime(2021, 3, 3), UiHelper.Cell(exp.grdExport.MainView, 1, "LastExamDate"));
+            Assert.Equal(new DateTime(2021, 3, 3), UiHelper.Cell(exp.grdExport.MainView, 0, "LastExamDate"));
+            // Delays show for the patient still under care only.
+            Assert.Equal(new[] { true, false, true, false }, new[] { "Delays", "CD4Delays" }.SelectMany(c => new[] { 0, 1 }.Select(r => (string)UiHelper.Cell(exp.grdExport.MainView, r, c) != "")));
             // Cotrimoxazole is treatment "04", INH "03".
             Assert.Equal(new object[] { new DateTime(2021, 5, 5), new DateTime(2021, 6, 6) }, new[] { "CTXsDate", "INHsDate" }.Select(c => UiHelper.Cell(exp.grdExport.MainView, 0, c)));
             Assert.Single(UiHelper.Answering(answer, () => UiHelper.Click(UiHelper.Field<BarItem>(exp, "barPrint"))));

@@ -101,6 +101,8 @@ namespace PatientMan.Tests
                 Generate(f, 2);
                 Assert.Equal("16", Cell(f, "Pre-ARV", 9, 0));
                 Assert.Equal(string.Join(",", Enumerable.Range(7, 12).Select(i => "PRE" + i.ToString("00"))), Ids(f, "Pre-ARV", 9, 3));
+                Pick(f, "barYear", null);
+                Assert.Equal("", Pages(f));
             }
         }
 
@@ -135,14 +137,19 @@ namespace PatientMan.Tests
         public void ArvLogbookByCohortTenAPage()
         {
             // A viral load (test "02") in the month of ARV01's second CD4 leaves that CD4 in place.
-            Save().SaveEntity(new TblPreClinicsInfoEntity { UniqueKey = "l13", PatientId = "ARV01", Testid = "02", TestDate = D("2023-09-25"), QuantityResult = 50 });
+            var a = Save();
+            a.SaveEntity(new TblPreClinicsInfoEntity { UniqueKey = "l13", PatientId = "ARV01", Testid = "02", TestDate = D("2023-09-25"), QuantityResult = 50 });
+            // ARV02 has no visits, so its months end at ARV start: a later CD4 and INH are each reported and left out.
+            a.SaveEntity(new TblPreClinicsInfoEntity { UniqueKey = "l21", PatientId = "ARV02", Testid = "01", TestDate = D("2023-06-01"), QuantityResult = 300 });
+            a.SaveEntity(new TblTreatmentInfoEntity { UniqueKey = "t21", PatientId = "ARV02", TreatmentId = "03", TreatmentSdate = D("2023-06-01") });
             using (var f = Open<frmLogBooks>("barLogBooks"))
             {
                 Pick(f, "BarLogType", "ARV");
                 Assert.Equal("", Pages(f));
                 Pick(f, "barCohort", "03-2023");
                 Assert.Equal("1,2", Pages(f));
-                Generate(f, 1);
+                Pick(f, "Page", 1);
+                Assert.Equal(2, UiHelper.Answering(b => DialogResult.OK, () => Click(f, "barGen")).Count);
                 Assert.Equal("ARV01,ARV02,ARV03,ARV04,ARV05,ARV06,ARV07,ARV08,ARV09,ARV10", Ids(f, "ARV", 8, 1));
                 // The baseline is the first CD4 after ARV start; the later one shows at month 6.
                 Assert.Equal("1a|2|200|1a\n |KK|450", string.Join("|", new[] { 6, 7, 8, 13, 16, 20 }.Select(c => Cell(f, "ARV", 8, c))));
@@ -228,10 +235,12 @@ namespace PatientMan.Tests
             a.FetchEntity(e02);
             e02.ReasonEnd = "10";
             a.SaveEntity(e02);
+            // PRE02's first visit set no next appointment.
+            a.SaveEntity(new TblExaminationInfoEntity { UniqueKey = "e05", PatientId = "PRE02", ExamDate = D("2023-08-01") });
             using (var f = Open<frmLogBooks>("barLogBooks"))
                 Assert.Single(UiHelper.Answering(b => DialogResult.OK, () => Click(f, "barReload")));
             // On time (1), late (3) and early (2); the visit after one ended as lost ("10") is a re-treatment.
-            Assert.Equal("e01:0/1/,e02:2/3/0,e03:-6/2/1,e04:0/1/,e11:0/1/,e12:2/3/0", Visits(a));
+            Assert.Equal("e01:0/1/,e02:2/3/0,e03:-6/2/1,e04:0/1/,e05:0/1/0,e11:0/1/,e12:2/3/0", Visits(a));
         }
 
         [Fact]

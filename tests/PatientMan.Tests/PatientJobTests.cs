@@ -330,6 +330,8 @@ namespace PatientMan.Tests
             var d = new DateTime(2021, 8, 2);
             AddTreatments("T2", "01", "02", d);
             Assert.False((bool)AddTreatments("T3", "03", null, d)[2]);
+            // Clearing the treatment hides the regimen box.
+            OnRecord("T3", info => { Tab(info, "PageTreatment"); Enter(info.usrTreatment, "TreatmentID", "01", "TreatmentID", null); Assert.False(UiHelper.Field<Control>(info.usrTreatment, "Regimenid").Visible); });
             Assert.All(TestData.All<TblPatientEntity>(), p => { Assert.Null(p.DateofArv); Assert.Equal("", p.Regimenid); });
             Assert.Equal(2, TestData.All<TblTreatmentInfoEntity>().Count);
         }
@@ -403,9 +405,10 @@ namespace PatientMan.Tests
         {
             TestData.FreshDatabase();
             SaveTreatedPatient("R3");
-            var boxes = EndCare("R3", "10", -3);
+            // A second end of care saved with no end date is stored and closes nothing either.
+            var boxes = EndCare("R3", "10", -3, info => { Bar(info, "Adnew"); Enter(U(info, "usrReferralInfo"), "TypeID", "09"); Bar(info, "Save"); });
             Assert.Equal(2, boxes.Count);
-            Assert.Single(TestData.All<TblReferralsToEntity>());
+            Assert.Equal(2, TestData.All<TblReferralsToEntity>().Count);
             Assert.All(TestData.All<TblExaminationInfoEntity>(), e => Assert.Null(e.EndExamDate));
             Assert.All(TestData.All<TblTreatmentInfoEntity>(), t => Assert.Null(t.TreatmentEdate));
         }

@@ -91,6 +91,8 @@ namespace PatientMan.Tests
         public void Hivqual()
         {
             var c = Template("Hivqual.xls");
+            // A visit of P02's saved with no date counts for no indicator.
+            new DataAccessAdapter(SettingInfo.Constr).SaveEntity(new TblExaminationInfoEntity { UniqueKey = "X1", PatientId = "P02" });
             new clsHivqual { spreed = c, BeginDate = ReportData.Begin, EndDate = ReportData.End }.Calculate();
             Check(c, "VN", 5, 5, "3:P01,P02,P08");
             Check(c, "VN", 6, 4, "1:P02,P08", "2:P02,P08");
